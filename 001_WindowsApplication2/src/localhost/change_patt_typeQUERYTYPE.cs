@@ -1,0 +1,64 @@
+using System.Xml.Serialization;
+
+namespace WindowsApplication2.localhost
+{
+    /// <summary>
+    /// Query shape for a change pattern type code; set only the fields to match on.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class change_patt_typeQUERYTYPE
+    {
+        public headerLcinfo lcinfo;
+
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ch_patt_db_site;
+
+        [System.Xml.Serialization.XmlAttributeAttribute]
+        public uint ch_patt_db_id;
+
+        /// <summary>
+        /// Must be true for ch_patt_db_id to appear in the request.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool ch_patt_db_idSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute]
+        public uint ch_patt_type_code;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool ch_patt_type_codeSpecified;
+
+        /// <summary>
+        /// Null omits the attribute; an empty string is still sent.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute]
+        public string name;
+
+        [System.Xml.Serialization.XmlAttributeAttribute]
+        public System.DateTime gmt_last_updated;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool gmt_last_updatedSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+
+        [System.Xml.Serialization.XmlAttributeAttribute]
+        public uint last_upd_db_id;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool last_upd_db_idSpecified;
+
+        /// <summary>
+        /// A ushort, so codes above 65535 cannot be expressed.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute]
+        public ushort rstat_type_code;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute]
+        public bool rstat_type_codeSpecified;
+    }
+}

@@ -1,0 +1,51 @@
+namespace WindowsApplication2.localhost {
+    using System.Xml.Serialization;
+    using System;
+    
+    /// <summary>
+    /// The namespace fixes the qualified name this type binds to, so it has to stay matched with
+    /// the documents exchanged.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class ev_num_data_typeTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("en_db_site", DataType="hexBinary")]
+        public byte[] en_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("en_db_id")]
+        public uint en_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("en_type_code")]
+        public uint en_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("name")]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("gmt_last_updated")]
+        public System.DateTime gmt_last_updated;
+        
+        /// <summary>
+        /// False leaves gmt_last_updated out entirely. When absent on input, the field stays
+        /// DateTime.MinValue.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("last_upd_db_site", DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("last_upd_db_id")]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("rstat_type_code")]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}

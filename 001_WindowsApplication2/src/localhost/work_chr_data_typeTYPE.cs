@@ -1,0 +1,49 @@
+namespace WindowsApplication2.localhost {
+    using System.Xml.Serialization;
+    using System;
+
+    /// <summary>
+    /// Names come from the attributes, not the fields, so fields can be renamed freely.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class work_chr_data_typeTYPE {
+        
+        public headerLcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("wc_db_site", DataType="hexBinary")]
+        public byte[] wc_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("wc_db_id")]
+        public uint wc_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("wc_type_code")]
+        public uint wc_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("name")]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("gmt_last_updated")]
+        public System.DateTime gmt_last_updated;
+        
+        /// <summary>
+        /// Governs only gmt_last_updated. When false, the attribute is not written.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("last_upd_db_site", DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("last_upd_db_id")]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("rstat_type_code")]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}

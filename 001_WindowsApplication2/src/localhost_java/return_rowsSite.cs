@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+#pragma warning disable 192
+
+namespace WindowsApplication2.localhost_java {
+    /// <summary>
+    /// Settings for site. A filterTYPE array with two entries produces two sibling filterTYPE
+    /// elements.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class return_rowsSite {
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE;
+        public return_rows return_rows;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool @return;
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool returnSpecified;
+        /// <summary>
+        /// The value is not range-checked here. A negative number is sent as written.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int last_n_data;
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_n_dataSpecified;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string order_by;
+    }
+}

@@ -1,0 +1,14 @@
+namespace Mimosa.CommonXML0003_02 {
+    using System.Xml.Serialization;
+
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_0003_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_0003_02", IsNullable=false)]
+    public partial class connect_req {
+        
+        /// <summary>
+        /// A null param writes an empty connect_req element.
+        /// </summary>
+        public param param;
+    }
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 1591
+
+namespace Mimosa.DiagXML6004_01 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Outcome of a request. success and the message strings are always written when set. row_count
+    /// goes out only when row_countSpecified is true. Without the flag, a count of 0 cannot be told
+    /// apart from an absent count.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_6004_01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_6004_01", IsNullable=false)]
+    public class status {
+        
+        /// <remarks/>
+        public lcinfo lcinfo;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool success;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_code;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_text;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint row_count;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool row_countSpecified;
+    }
+}
+#pragma warning restore 1591

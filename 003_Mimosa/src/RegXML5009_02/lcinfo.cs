@@ -1,0 +1,15 @@
+namespace Mimosa.RegXML5009_02 {
+    /// <summary>
+    /// Parallel arrays where attr_name[i] pairs with value[i]. Mismatched lengths leave unpaired
+    /// entries.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_5009_02")]
+    public class lcinfo {
+        
+        [System.Xml.Serialization.XmlElementAttribute("attr_name")]
+        public string[] attr_name;
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public string[] value;
+    }
+}

@@ -1,0 +1,87 @@
+namespace Mimosa.WorkXML8009_10 {
+    /// <summary>
+    /// The 'priority_level_typeType' defines an Priority Level Type -- version support
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mimosa.org/TechXMLV3-1/mim_8009_10")]
+    public class priority_level_typeTYPE {
+        /// <summary>
+        /// Child element; null omits it.
+        /// </summary>
+        public lcinfo lcinfo;
+        
+        /// <summary>
+        /// Hex-encoded; null omits it.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] priority_lev_db_site;
+        
+        /// <summary>
+        /// Always written here, unlike the optional priority id on work orders and requests.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_db_id;
+        
+        /// <summary>
+        /// Indicates the value from priority_level_type_enum.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_type_code;
+        
+        /// <summary>
+        /// A signed int that is always written, so negative scale values can be carried.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int priority_scale;
+        
+        /// <summary>
+        /// A null string omits the attribute.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident;
+        
+        /// <summary>
+        /// If user_tag is empty, used as the 'human readable name'
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        /// <summary>
+        /// Only written when gmt_last_updatedSpecified is true.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        /// <summary>
+        /// Hex-encoded; null omits it.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        /// <summary>
+        /// Only written when last_upd_db_idSpecified is true.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        /// <summary>
+        /// XmlIgnore keeps this flag out of the XML.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        /// <summary>
+        /// Indicates the value from record_status_enum.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        /// <summary>
+        /// When false, rstat_type_code is left out.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}

@@ -1,0 +1,56 @@
+namespace Mimosa.WorkXML8010_02 {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8010_02")]
+    public partial class solution_pack_typeTYPE {
+        
+        public lcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sol_db_site;
+        
+        /// <summary>
+        /// sol_db_id and sol_type_code have no Specified flag and are always written, 0 included.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sol_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sol_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        /// <summary>
+        /// Leaving this false drops gmt_last_updated even when the field holds a value.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        /// <summary>
+        /// This field takes 0 to 65535, and larger text fails to deserialize. It is written only
+        /// while rstat_type_codeSpecified is true.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+    }
+}

@@ -1,0 +1,33 @@
+namespace Mimosa.WorkXML8015_02 {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Outcome block of an ack. success is always written, while row_count is written only when
+    /// row_countSpecified is true.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8015_02")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8015_02", IsNullable=false)]
+    public class status {
+        
+        public lcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool success;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string message_text;
+        
+        /// <summary>
+        /// The number of rows matched. This can be the only result when param.count_only is set.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint row_count;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool row_countSpecified;
+    }
+}

@@ -1,0 +1,14 @@
+namespace Mimosa.WorkXML8021_03 {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8021_03", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8021_03")]
+    public class mim_8021 {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("query_wo_step_req", typeof(query_wo_step_req))]
+        [System.Xml.Serialization.XmlElementAttribute("query_wo_step_ack", typeof(query_wo_step_ack))]
+        public object Item;
+    }
+}

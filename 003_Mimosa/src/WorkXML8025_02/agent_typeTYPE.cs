@@ -1,0 +1,53 @@
+using System.Xml.Serialization;
+
+namespace Mimosa.WorkXML8025_02
+{
+	/// <summary>
+	/// Reference row for an agent type, keyed by database site, database id and type code.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8025_02")]
+	public class agent_typeTYPE {
+		
+		public lcinfo lcinfo;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+		public byte[] agent_db_site;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public uint agent_db_id;
+		
+		/// <summary>
+		/// A value type with no Specified flag, so it is always written, including 0 when never
+		/// set.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public uint agent_type_code;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string user_tag_ident;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string name;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public System.DateTime gmt_last_updated;
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool gmt_last_updatedSpecified;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+		public byte[] last_upd_db_site;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public uint last_upd_db_id;
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool last_upd_db_idSpecified;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public ushort rstat_type_code;
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool rstat_type_codeSpecified;
+	}
+}

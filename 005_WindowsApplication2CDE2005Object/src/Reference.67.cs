@@ -1,0 +1,1083 @@
+#pragma warning disable 1591
+
+namespace WindowsApplication2.CDE2005Object {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public class ol_req_for_workQUERYTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private ol_req_for_workQUERYTYPEFilterTYPE[] filterTYPEField;
+        
+        private byte[] req_db_siteField;
+        
+        private uint req_db_idField;
+        
+        private bool req_db_idFieldSpecified;
+        
+        private uint request_idField;
+        
+        private bool request_idFieldSpecified;
+        
+        private byte[] ord_list_db_siteField;
+        
+        private uint ord_list_db_idField;
+        
+        private bool ord_list_db_idFieldSpecified;
+        
+        private uint ord_list_idField;
+        
+        private bool ord_list_idFieldSpecified;
+        
+        private byte[] wm_type_db_siteField;
+        
+        private uint wm_type_db_idField;
+        
+        private bool wm_type_db_idFieldSpecified;
+        
+        private uint wm_type_codeField;
+        
+        private bool wm_type_codeFieldSpecified;
+        
+        private byte[] task_db_siteField;
+        
+        private uint task_db_idField;
+        
+        private bool task_db_idFieldSpecified;
+        
+        private uint task_type_codeField;
+        
+        private bool task_type_codeFieldSpecified;
+        
+        private charYN auto_approveField;
+        
+        private bool auto_approveFieldSpecified;
+        
+        private System.DateTime start_before_gmtField;
+        
+        private bool start_before_gmtFieldSpecified;
+        
+        private System.DateTime end_before_gmtField;
+        
+        private bool end_before_gmtFieldSpecified;
+        
+        private System.DateTime start_after_gmtField;
+        
+        private bool start_after_gmtFieldSpecified;
+        
+        private System.DateTime end_after_gmtField;
+        
+        private bool end_after_gmtFieldSpecified;
+        
+        private uint repeat_intervalField;
+        
+        private bool repeat_intervalFieldSpecified;
+        
+        private byte[] int_eu_db_siteField;
+        
+        private uint int_eu_db_idField;
+        
+        private bool int_eu_db_idFieldSpecified;
+        
+        private uint int_eu_type_codeField;
+        
+        private bool int_eu_type_codeFieldSpecified;
+        
+        private byte[] to_agent_siteField;
+        
+        private uint to_agent_idField;
+        
+        private bool to_agent_idFieldSpecified;
+        
+        private byte[] sol_pack_db_siteField;
+        
+        private uint sol_pack_db_idField;
+        
+        private bool sol_pack_db_idFieldSpecified;
+        
+        private uint sol_pack_idField;
+        
+        private bool sol_pack_idFieldSpecified;
+        
+        private byte[] rec_ord_db_siteField;
+        
+        private uint rec_ord_db_idField;
+        
+        private bool rec_ord_db_idFieldSpecified;
+        
+        private uint rec_ord_list_idField;
+        
+        private bool rec_ord_list_idFieldSpecified;
+        
+        private System.DateTime rec_gmt_recommField;
+        
+        private bool rec_gmt_recommFieldSpecified;
+        
+        private byte[] rec_by_agent_siteField;
+        
+        private uint rec_by_agent_idField;
+        
+        private bool rec_by_agent_idFieldSpecified;
+        
+        private byte[] work_req_db_siteField;
+        
+        private uint work_req_db_idField;
+        
+        private bool work_req_db_idFieldSpecified;
+        
+        private uint work_req_idField;
+        
+        private bool work_req_idFieldSpecified;
+        
+        private byte[] work_order_db_siteField;
+        
+        private uint work_order_db_idField;
+        
+        private bool work_order_db_idFieldSpecified;
+        
+        private uint work_order_idField;
+        
+        private bool work_order_idFieldSpecified;
+        
+        private string nameField;
+        
+        private string long_descriptionField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public ol_req_for_workQUERYTYPEFilterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] req_db_site {
+            get {
+                return this.req_db_siteField;
+            }
+            set {
+                this.req_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint req_db_id {
+            get {
+                return this.req_db_idField;
+            }
+            set {
+                this.req_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool req_db_idSpecified {
+            get {
+                return this.req_db_idFieldSpecified;
+            }
+            set {
+                this.req_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint request_id {
+            get {
+                return this.request_idField;
+            }
+            set {
+                this.request_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool request_idSpecified {
+            get {
+                return this.request_idFieldSpecified;
+            }
+            set {
+                this.request_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ord_list_db_site {
+            get {
+                return this.ord_list_db_siteField;
+            }
+            set {
+                this.ord_list_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_db_id {
+            get {
+                return this.ord_list_db_idField;
+            }
+            set {
+                this.ord_list_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_db_idSpecified {
+            get {
+                return this.ord_list_db_idFieldSpecified;
+            }
+            set {
+                this.ord_list_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_id {
+            get {
+                return this.ord_list_idField;
+            }
+            set {
+                this.ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_idSpecified {
+            get {
+                return this.ord_list_idFieldSpecified;
+            }
+            set {
+                this.ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] wm_type_db_site {
+            get {
+                return this.wm_type_db_siteField;
+            }
+            set {
+                this.wm_type_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint wm_type_db_id {
+            get {
+                return this.wm_type_db_idField;
+            }
+            set {
+                this.wm_type_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool wm_type_db_idSpecified {
+            get {
+                return this.wm_type_db_idFieldSpecified;
+            }
+            set {
+                this.wm_type_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint wm_type_code {
+            get {
+                return this.wm_type_codeField;
+            }
+            set {
+                this.wm_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool wm_type_codeSpecified {
+            get {
+                return this.wm_type_codeFieldSpecified;
+            }
+            set {
+                this.wm_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] task_db_site {
+            get {
+                return this.task_db_siteField;
+            }
+            set {
+                this.task_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint task_db_id {
+            get {
+                return this.task_db_idField;
+            }
+            set {
+                this.task_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool task_db_idSpecified {
+            get {
+                return this.task_db_idFieldSpecified;
+            }
+            set {
+                this.task_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint task_type_code {
+            get {
+                return this.task_type_codeField;
+            }
+            set {
+                this.task_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool task_type_codeSpecified {
+            get {
+                return this.task_type_codeFieldSpecified;
+            }
+            set {
+                this.task_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charYN auto_approve {
+            get {
+                return this.auto_approveField;
+            }
+            set {
+                this.auto_approveField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auto_approveSpecified {
+            get {
+                return this.auto_approveFieldSpecified;
+            }
+            set {
+                this.auto_approveFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime start_before_gmt {
+            get {
+                return this.start_before_gmtField;
+            }
+            set {
+                this.start_before_gmtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool start_before_gmtSpecified {
+            get {
+                return this.start_before_gmtFieldSpecified;
+            }
+            set {
+                this.start_before_gmtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime end_before_gmt {
+            get {
+                return this.end_before_gmtField;
+            }
+            set {
+                this.end_before_gmtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool end_before_gmtSpecified {
+            get {
+                return this.end_before_gmtFieldSpecified;
+            }
+            set {
+                this.end_before_gmtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime start_after_gmt {
+            get {
+                return this.start_after_gmtField;
+            }
+            set {
+                this.start_after_gmtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool start_after_gmtSpecified {
+            get {
+                return this.start_after_gmtFieldSpecified;
+            }
+            set {
+                this.start_after_gmtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime end_after_gmt {
+            get {
+                return this.end_after_gmtField;
+            }
+            set {
+                this.end_after_gmtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool end_after_gmtSpecified {
+            get {
+                return this.end_after_gmtFieldSpecified;
+            }
+            set {
+                this.end_after_gmtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint repeat_interval {
+            get {
+                return this.repeat_intervalField;
+            }
+            set {
+                this.repeat_intervalField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool repeat_intervalSpecified {
+            get {
+                return this.repeat_intervalFieldSpecified;
+            }
+            set {
+                this.repeat_intervalFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] int_eu_db_site {
+            get {
+                return this.int_eu_db_siteField;
+            }
+            set {
+                this.int_eu_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint int_eu_db_id {
+            get {
+                return this.int_eu_db_idField;
+            }
+            set {
+                this.int_eu_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool int_eu_db_idSpecified {
+            get {
+                return this.int_eu_db_idFieldSpecified;
+            }
+            set {
+                this.int_eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint int_eu_type_code {
+            get {
+                return this.int_eu_type_codeField;
+            }
+            set {
+                this.int_eu_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool int_eu_type_codeSpecified {
+            get {
+                return this.int_eu_type_codeFieldSpecified;
+            }
+            set {
+                this.int_eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] to_agent_site {
+            get {
+                return this.to_agent_siteField;
+            }
+            set {
+                this.to_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint to_agent_id {
+            get {
+                return this.to_agent_idField;
+            }
+            set {
+                this.to_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool to_agent_idSpecified {
+            get {
+                return this.to_agent_idFieldSpecified;
+            }
+            set {
+                this.to_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sol_pack_db_site {
+            get {
+                return this.sol_pack_db_siteField;
+            }
+            set {
+                this.sol_pack_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sol_pack_db_id {
+            get {
+                return this.sol_pack_db_idField;
+            }
+            set {
+                this.sol_pack_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sol_pack_db_idSpecified {
+            get {
+                return this.sol_pack_db_idFieldSpecified;
+            }
+            set {
+                this.sol_pack_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sol_pack_id {
+            get {
+                return this.sol_pack_idField;
+            }
+            set {
+                this.sol_pack_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sol_pack_idSpecified {
+            get {
+                return this.sol_pack_idFieldSpecified;
+            }
+            set {
+                this.sol_pack_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] rec_ord_db_site {
+            get {
+                return this.rec_ord_db_siteField;
+            }
+            set {
+                this.rec_ord_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint rec_ord_db_id {
+            get {
+                return this.rec_ord_db_idField;
+            }
+            set {
+                this.rec_ord_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rec_ord_db_idSpecified {
+            get {
+                return this.rec_ord_db_idFieldSpecified;
+            }
+            set {
+                this.rec_ord_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint rec_ord_list_id {
+            get {
+                return this.rec_ord_list_idField;
+            }
+            set {
+                this.rec_ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rec_ord_list_idSpecified {
+            get {
+                return this.rec_ord_list_idFieldSpecified;
+            }
+            set {
+                this.rec_ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime rec_gmt_recomm {
+            get {
+                return this.rec_gmt_recommField;
+            }
+            set {
+                this.rec_gmt_recommField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rec_gmt_recommSpecified {
+            get {
+                return this.rec_gmt_recommFieldSpecified;
+            }
+            set {
+                this.rec_gmt_recommFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] rec_by_agent_site {
+            get {
+                return this.rec_by_agent_siteField;
+            }
+            set {
+                this.rec_by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint rec_by_agent_id {
+            get {
+                return this.rec_by_agent_idField;
+            }
+            set {
+                this.rec_by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rec_by_agent_idSpecified {
+            get {
+                return this.rec_by_agent_idFieldSpecified;
+            }
+            set {
+                this.rec_by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] work_req_db_site {
+            get {
+                return this.work_req_db_siteField;
+            }
+            set {
+                this.work_req_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint work_req_db_id {
+            get {
+                return this.work_req_db_idField;
+            }
+            set {
+                this.work_req_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool work_req_db_idSpecified {
+            get {
+                return this.work_req_db_idFieldSpecified;
+            }
+            set {
+                this.work_req_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint work_req_id {
+            get {
+                return this.work_req_idField;
+            }
+            set {
+                this.work_req_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool work_req_idSpecified {
+            get {
+                return this.work_req_idFieldSpecified;
+            }
+            set {
+                this.work_req_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] work_order_db_site {
+            get {
+                return this.work_order_db_siteField;
+            }
+            set {
+                this.work_order_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint work_order_db_id {
+            get {
+                return this.work_order_db_idField;
+            }
+            set {
+                this.work_order_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool work_order_db_idSpecified {
+            get {
+                return this.work_order_db_idFieldSpecified;
+            }
+            set {
+                this.work_order_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint work_order_id {
+            get {
+                return this.work_order_idField;
+            }
+            set {
+                this.work_order_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool work_order_idSpecified {
+            get {
+                return this.work_order_idFieldSpecified;
+            }
+            set {
+                this.work_order_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string long_description {
+            get {
+                return this.long_descriptionField;
+            }
+            set {
+                this.long_descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ol_req_for_workQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

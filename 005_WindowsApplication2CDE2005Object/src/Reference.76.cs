@@ -1,0 +1,1464 @@
+namespace WindowsApplication2.CDE2005Object {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class as_type_recommQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sg_type_recommQUERYTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private sg_type_recommQUERYTYPEFilterTYPE[] filterTYPEField;
+        
+        private byte[] sg_db_siteField;
+        
+        private uint sg_db_idField;
+        
+        private bool sg_db_idFieldSpecified;
+        
+        private uint sg_type_codeField;
+        
+        private bool sg_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private short loc_hr_deltaField;
+        
+        private bool loc_hr_deltaFieldSpecified;
+        
+        private ushort loc_min_deltaField;
+        
+        private bool loc_min_deltaFieldSpecified;
+        
+        private byte[] priority_lev_db_siteField;
+        
+        private uint priority_lev_db_idField;
+        
+        private bool priority_lev_db_idFieldSpecified;
+        
+        private uint priority_lev_type_codeField;
+        
+        private bool priority_lev_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public sg_type_recommQUERYTYPEFilterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_db_site {
+            get {
+                return this.sg_db_siteField;
+            }
+            set {
+                this.sg_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_db_id {
+            get {
+                return this.sg_db_idField;
+            }
+            set {
+                this.sg_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_db_idSpecified {
+            get {
+                return this.sg_db_idFieldSpecified;
+            }
+            set {
+                this.sg_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_type_code {
+            get {
+                return this.sg_type_codeField;
+            }
+            set {
+                this.sg_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_type_codeSpecified {
+            get {
+                return this.sg_type_codeFieldSpecified;
+            }
+            set {
+                this.sg_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short loc_hr_delta {
+            get {
+                return this.loc_hr_deltaField;
+            }
+            set {
+                this.loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_hr_deltaSpecified {
+            get {
+                return this.loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort loc_min_delta {
+            get {
+                return this.loc_min_deltaField;
+            }
+            set {
+                this.loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_min_deltaSpecified {
+            get {
+                return this.loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] priority_lev_db_site {
+            get {
+                return this.priority_lev_db_siteField;
+            }
+            set {
+                this.priority_lev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_db_id {
+            get {
+                return this.priority_lev_db_idField;
+            }
+            set {
+                this.priority_lev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_db_idSpecified {
+            get {
+                return this.priority_lev_db_idFieldSpecified;
+            }
+            set {
+                this.priority_lev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_type_code {
+            get {
+                return this.priority_lev_type_codeField;
+            }
+            set {
+                this.priority_lev_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_type_codeSpecified {
+            get {
+                return this.priority_lev_type_codeFieldSpecified;
+            }
+            set {
+                this.priority_lev_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class sg_type_recommQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ol_recommendationQUERYTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private ol_recommendationQUERYTYPEFilterTYPE[] filterTYPEField;
+        
+        private byte[] ord_list_db_siteField;
+        
+        private uint ord_list_db_idField;
+        
+        private bool ord_list_db_idFieldSpecified;
+        
+        private uint ord_list_idField;
+        
+        private bool ord_list_idFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private short loc_hr_deltaField;
+        
+        private bool loc_hr_deltaFieldSpecified;
+        
+        private ushort loc_min_deltaField;
+        
+        private bool loc_min_deltaFieldSpecified;
+        
+        private byte[] priority_lev_db_siteField;
+        
+        private uint priority_lev_db_idField;
+        
+        private bool priority_lev_db_idFieldSpecified;
+        
+        private uint priority_lev_type_codeField;
+        
+        private bool priority_lev_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public ol_recommendationQUERYTYPEFilterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ord_list_db_site {
+            get {
+                return this.ord_list_db_siteField;
+            }
+            set {
+                this.ord_list_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_db_id {
+            get {
+                return this.ord_list_db_idField;
+            }
+            set {
+                this.ord_list_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_db_idSpecified {
+            get {
+                return this.ord_list_db_idFieldSpecified;
+            }
+            set {
+                this.ord_list_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_id {
+            get {
+                return this.ord_list_idField;
+            }
+            set {
+                this.ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_idSpecified {
+            get {
+                return this.ord_list_idFieldSpecified;
+            }
+            set {
+                this.ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short loc_hr_delta {
+            get {
+                return this.loc_hr_deltaField;
+            }
+            set {
+                this.loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_hr_deltaSpecified {
+            get {
+                return this.loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort loc_min_delta {
+            get {
+                return this.loc_min_deltaField;
+            }
+            set {
+                this.loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_min_deltaSpecified {
+            get {
+                return this.loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] priority_lev_db_site {
+            get {
+                return this.priority_lev_db_siteField;
+            }
+            set {
+                this.priority_lev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_db_id {
+            get {
+                return this.priority_lev_db_idField;
+            }
+            set {
+                this.priority_lev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_db_idSpecified {
+            get {
+                return this.priority_lev_db_idFieldSpecified;
+            }
+            set {
+                this.priority_lev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_type_code {
+            get {
+                return this.priority_lev_type_codeField;
+            }
+            set {
+                this.priority_lev_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_type_codeSpecified {
+            get {
+                return this.priority_lev_type_codeFieldSpecified;
+            }
+            set {
+                this.priority_lev_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ol_recommendationQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class as_recommendationQUERYTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private as_recommendationQUERYTYPEFilterTYPE[] filterTYPEField;
+        
+        private byte[] asset_org_siteField;
+        
+        private uint asset_idField;
+        
+        private bool asset_idFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private short loc_hr_deltaField;
+        
+        private bool loc_hr_deltaFieldSpecified;
+        
+        private ushort loc_min_deltaField;
+        
+        private bool loc_min_deltaFieldSpecified;
+        
+        private byte[] priority_lev_db_siteField;
+        
+        private uint priority_lev_db_idField;
+        
+        private bool priority_lev_db_idFieldSpecified;
+        
+        private uint priority_lev_type_codeField;
+        
+        private bool priority_lev_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public as_recommendationQUERYTYPEFilterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool asset_idSpecified {
+            get {
+                return this.asset_idFieldSpecified;
+            }
+            set {
+                this.asset_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short loc_hr_delta {
+            get {
+                return this.loc_hr_deltaField;
+            }
+            set {
+                this.loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_hr_deltaSpecified {
+            get {
+                return this.loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort loc_min_delta {
+            get {
+                return this.loc_min_deltaField;
+            }
+            set {
+                this.loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_min_deltaSpecified {
+            get {
+                return this.loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] priority_lev_db_site {
+            get {
+                return this.priority_lev_db_siteField;
+            }
+            set {
+                this.priority_lev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_db_id {
+            get {
+                return this.priority_lev_db_idField;
+            }
+            set {
+                this.priority_lev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_db_idSpecified {
+            get {
+                return this.priority_lev_db_idFieldSpecified;
+            }
+            set {
+                this.priority_lev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_type_code {
+            get {
+                return this.priority_lev_type_codeField;
+            }
+            set {
+                this.priority_lev_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_type_codeSpecified {
+            get {
+                return this.priority_lev_type_codeFieldSpecified;
+            }
+            set {
+                this.priority_lev_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class as_recommendationQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+}

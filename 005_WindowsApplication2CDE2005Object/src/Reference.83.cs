@@ -1,0 +1,1322 @@
+#pragma warning disable 1591
+
+namespace WindowsApplication2.CDE2005Object {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public class sg_proposed_eventQUERYTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private sg_proposed_eventQUERYTYPEFilterTYPE[] filterTYPEField;
+        
+        private byte[] sg_prop_db_siteField;
+        
+        private uint sg_prop_db_idField;
+        
+        private bool sg_prop_db_idFieldSpecified;
+        
+        private uint sg_prop_event_idField;
+        
+        private bool sg_prop_event_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] ev_db_siteField;
+        
+        private uint ev_db_idField;
+        
+        private bool ev_db_idFieldSpecified;
+        
+        private uint event_type_codeField;
+        
+        private bool event_type_codeFieldSpecified;
+        
+        private byte[] severity_lev_db_siteField;
+        
+        private uint severity_lev_db_idField;
+        
+        private bool severity_lev_db_idFieldSpecified;
+        
+        private uint severity_lev_type_codeField;
+        
+        private bool severity_lev_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_proposedField;
+        
+        private bool gmt_proposedFieldSpecified;
+        
+        private short pr_loc_hr_deltaField;
+        
+        private bool pr_loc_hr_deltaFieldSpecified;
+        
+        private ushort pr_loc_min_deltaField;
+        
+        private bool pr_loc_min_deltaFieldSpecified;
+        
+        private byte[] by_org_asiteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private double likelihood_probField;
+        
+        private bool likelihood_probFieldSpecified;
+        
+        private System.DateTime est_gmt_startField;
+        
+        private bool est_gmt_startFieldSpecified;
+        
+        private short st_loc_hr_deltaField;
+        
+        private bool st_loc_hr_deltaFieldSpecified;
+        
+        private ushort st_loc_min_deltaField;
+        
+        private bool st_loc_min_deltaFieldSpecified;
+        
+        private System.DateTime est_gmt_occur_endField;
+        
+        private bool est_gmt_occur_endFieldSpecified;
+        
+        private short end_loc_hr_deltaField;
+        
+        private bool end_loc_hr_deltaFieldSpecified;
+        
+        private ushort end_loc_min_deltaField;
+        
+        private bool end_loc_min_deltaFieldSpecified;
+        
+        private byte[] ch_patt_db_siteField;
+        
+        private uint ch_patt_db_idField;
+        
+        private bool ch_patt_db_idFieldSpecified;
+        
+        private uint ch_patt_type_codeField;
+        
+        private bool ch_patt_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_auditedField;
+        
+        private bool gmt_auditedFieldSpecified;
+        
+        private short aud_loc_hr_deltaField;
+        
+        private bool aud_loc_hr_deltaFieldSpecified;
+        
+        private ushort aud_loc_min_deltaField;
+        
+        private bool aud_loc_min_deltaFieldSpecified;
+        
+        private ushort aud_quality_codeField;
+        
+        private bool aud_quality_codeFieldSpecified;
+        
+        private byte[] aud_by_org_asiteField;
+        
+        private uint aud_by_agent_idField;
+        
+        private bool aud_by_agent_idFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public sg_proposed_eventQUERYTYPEFilterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_prop_db_site {
+            get {
+                return this.sg_prop_db_siteField;
+            }
+            set {
+                this.sg_prop_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_db_id {
+            get {
+                return this.sg_prop_db_idField;
+            }
+            set {
+                this.sg_prop_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_db_idSpecified {
+            get {
+                return this.sg_prop_db_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_event_id {
+            get {
+                return this.sg_prop_event_idField;
+            }
+            set {
+                this.sg_prop_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_event_idSpecified {
+            get {
+                return this.sg_prop_event_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_event_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_db_site {
+            get {
+                return this.ev_db_siteField;
+            }
+            set {
+                this.ev_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_db_id {
+            get {
+                return this.ev_db_idField;
+            }
+            set {
+                this.ev_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_db_idSpecified {
+            get {
+                return this.ev_db_idFieldSpecified;
+            }
+            set {
+                this.ev_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint event_type_code {
+            get {
+                return this.event_type_codeField;
+            }
+            set {
+                this.event_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool event_type_codeSpecified {
+            get {
+                return this.event_type_codeFieldSpecified;
+            }
+            set {
+                this.event_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] severity_lev_db_site {
+            get {
+                return this.severity_lev_db_siteField;
+            }
+            set {
+                this.severity_lev_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint severity_lev_db_id {
+            get {
+                return this.severity_lev_db_idField;
+            }
+            set {
+                this.severity_lev_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool severity_lev_db_idSpecified {
+            get {
+                return this.severity_lev_db_idFieldSpecified;
+            }
+            set {
+                this.severity_lev_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint severity_lev_type_code {
+            get {
+                return this.severity_lev_type_codeField;
+            }
+            set {
+                this.severity_lev_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool severity_lev_type_codeSpecified {
+            get {
+                return this.severity_lev_type_codeFieldSpecified;
+            }
+            set {
+                this.severity_lev_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_proposed {
+            get {
+                return this.gmt_proposedField;
+            }
+            set {
+                this.gmt_proposedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_proposedSpecified {
+            get {
+                return this.gmt_proposedFieldSpecified;
+            }
+            set {
+                this.gmt_proposedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short pr_loc_hr_delta {
+            get {
+                return this.pr_loc_hr_deltaField;
+            }
+            set {
+                this.pr_loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pr_loc_hr_deltaSpecified {
+            get {
+                return this.pr_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.pr_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort pr_loc_min_delta {
+            get {
+                return this.pr_loc_min_deltaField;
+            }
+            set {
+                this.pr_loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pr_loc_min_deltaSpecified {
+            get {
+                return this.pr_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.pr_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_org_asite {
+            get {
+                return this.by_org_asiteField;
+            }
+            set {
+                this.by_org_asiteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double likelihood_prob {
+            get {
+                return this.likelihood_probField;
+            }
+            set {
+                this.likelihood_probField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool likelihood_probSpecified {
+            get {
+                return this.likelihood_probFieldSpecified;
+            }
+            set {
+                this.likelihood_probFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime est_gmt_start {
+            get {
+                return this.est_gmt_startField;
+            }
+            set {
+                this.est_gmt_startField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool est_gmt_startSpecified {
+            get {
+                return this.est_gmt_startFieldSpecified;
+            }
+            set {
+                this.est_gmt_startFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short st_loc_hr_delta {
+            get {
+                return this.st_loc_hr_deltaField;
+            }
+            set {
+                this.st_loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool st_loc_hr_deltaSpecified {
+            get {
+                return this.st_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.st_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort st_loc_min_delta {
+            get {
+                return this.st_loc_min_deltaField;
+            }
+            set {
+                this.st_loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool st_loc_min_deltaSpecified {
+            get {
+                return this.st_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.st_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime est_gmt_occur_end {
+            get {
+                return this.est_gmt_occur_endField;
+            }
+            set {
+                this.est_gmt_occur_endField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool est_gmt_occur_endSpecified {
+            get {
+                return this.est_gmt_occur_endFieldSpecified;
+            }
+            set {
+                this.est_gmt_occur_endFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short end_loc_hr_delta {
+            get {
+                return this.end_loc_hr_deltaField;
+            }
+            set {
+                this.end_loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool end_loc_hr_deltaSpecified {
+            get {
+                return this.end_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.end_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort end_loc_min_delta {
+            get {
+                return this.end_loc_min_deltaField;
+            }
+            set {
+                this.end_loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool end_loc_min_deltaSpecified {
+            get {
+                return this.end_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.end_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ch_patt_db_site {
+            get {
+                return this.ch_patt_db_siteField;
+            }
+            set {
+                this.ch_patt_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ch_patt_db_id {
+            get {
+                return this.ch_patt_db_idField;
+            }
+            set {
+                this.ch_patt_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ch_patt_db_idSpecified {
+            get {
+                return this.ch_patt_db_idFieldSpecified;
+            }
+            set {
+                this.ch_patt_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ch_patt_type_code {
+            get {
+                return this.ch_patt_type_codeField;
+            }
+            set {
+                this.ch_patt_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ch_patt_type_codeSpecified {
+            get {
+                return this.ch_patt_type_codeFieldSpecified;
+            }
+            set {
+                this.ch_patt_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_audited {
+            get {
+                return this.gmt_auditedField;
+            }
+            set {
+                this.gmt_auditedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_auditedSpecified {
+            get {
+                return this.gmt_auditedFieldSpecified;
+            }
+            set {
+                this.gmt_auditedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short aud_loc_hr_delta {
+            get {
+                return this.aud_loc_hr_deltaField;
+            }
+            set {
+                this.aud_loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool aud_loc_hr_deltaSpecified {
+            get {
+                return this.aud_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.aud_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort aud_loc_min_delta {
+            get {
+                return this.aud_loc_min_deltaField;
+            }
+            set {
+                this.aud_loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool aud_loc_min_deltaSpecified {
+            get {
+                return this.aud_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.aud_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort aud_quality_code {
+            get {
+                return this.aud_quality_codeField;
+            }
+            set {
+                this.aud_quality_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool aud_quality_codeSpecified {
+            get {
+                return this.aud_quality_codeFieldSpecified;
+            }
+            set {
+                this.aud_quality_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] aud_by_org_asite {
+            get {
+                return this.aud_by_org_asiteField;
+            }
+            set {
+                this.aud_by_org_asiteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint aud_by_agent_id {
+            get {
+                return this.aud_by_agent_idField;
+            }
+            set {
+                this.aud_by_agent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool aud_by_agent_idSpecified {
+            get {
+                return this.aud_by_agent_idFieldSpecified;
+            }
+            set {
+                this.aud_by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class sg_proposed_eventQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public class model_hyp_ev_funcQUERYTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private model_hyp_ev_funcQUERYTYPEFilterTYPE[] filterTYPEField;
+        
+        private byte[] mod_hyp_db_siteField;
+        
+        private uint mod_hyp_db_idField;
+        
+        private bool mod_hyp_db_idFieldSpecified;
+        
+        private uint mod_hyp_event_idField;
+        
+        private bool mod_hyp_event_idFieldSpecified;
+        
+        private byte[] db_siteField;
+        
+        private uint db_idField;
+        
+        private bool db_idFieldSpecified;
+        
+        private byte[] model_db_siteField;
+        
+        private uint model_db_idField;
+        
+        private bool model_db_idFieldSpecified;
+        
+        private uint model_idField;
+        
+        private bool model_idFieldSpecified;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private byte[] by_org_asiteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public model_hyp_ev_funcQUERYTYPEFilterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] mod_hyp_db_site {
+            get {
+                return this.mod_hyp_db_siteField;
+            }
+            set {
+                this.mod_hyp_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mod_hyp_db_id {
+            get {
+                return this.mod_hyp_db_idField;
+            }
+            set {
+                this.mod_hyp_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mod_hyp_db_idSpecified {
+            get {
+                return this.mod_hyp_db_idFieldSpecified;
+            }
+            set {
+                this.mod_hyp_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mod_hyp_event_id {
+            get {
+                return this.mod_hyp_event_idField;
+            }
+            set {
+                this.mod_hyp_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mod_hyp_event_idSpecified {
+            get {
+                return this.mod_hyp_event_idFieldSpecified;
+            }
+            set {
+                this.mod_hyp_event_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] db_site {
+            get {
+                return this.db_siteField;
+            }
+            set {
+                this.db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint db_id {
+            get {
+                return this.db_idField;
+            }
+            set {
+                this.db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool db_idSpecified {
+            get {
+                return this.db_idFieldSpecified;
+            }
+            set {
+                this.db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] model_db_site {
+            get {
+                return this.model_db_siteField;
+            }
+            set {
+                this.model_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_db_id {
+            get {
+                return this.model_db_idField;
+            }
+            set {
+                this.model_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_db_idSpecified {
+            get {
+                return this.model_db_idFieldSpecified;
+            }
+            set {
+                this.model_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_id {
+            get {
+                return this.model_idField;
+            }
+            set {
+                this.model_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_idSpecified {
+            get {
+                return this.model_idFieldSpecified;
+            }
+            set {
+                this.model_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_org_asite {
+            get {
+                return this.by_org_asiteField;
+            }
+            set {
+                this.by_org_asiteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class model_hyp_ev_funcQUERYTYPEFilterTYPE {
+        
+        private string column_nameField;
+        
+        private string equal_valueField;
+        
+        private string min_valueField;
+        
+        private string max_valueField;
+        
+        private string like_valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string column_name {
+            get {
+                return this.column_nameField;
+            }
+            set {
+                this.column_nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string equal_value {
+            get {
+                return this.equal_valueField;
+            }
+            set {
+                this.equal_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min_value {
+            get {
+                return this.min_valueField;
+            }
+            set {
+                this.min_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max_value {
+            get {
+                return this.max_valueField;
+            }
+            set {
+                this.max_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string like_value {
+            get {
+                return this.like_valueField;
+            }
+            set {
+                this.like_valueField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,1096 @@
+namespace WindowsApplication2.CDE2005Object {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class as_recommendationTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] asset_org_siteField;
+        
+        private uint asset_idField;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint by_agent_idField;
+        
+        private short loc_hr_deltaField;
+        
+        private bool loc_hr_deltaFieldSpecified;
+        
+        private ushort loc_min_deltaField;
+        
+        private bool loc_min_deltaFieldSpecified;
+        
+        private byte[] priority_lev_db_siteField;
+        
+        private uint priority_lev_db_idField;
+        
+        private bool priority_lev_db_idFieldSpecified;
+        
+        private uint priority_lev_type_codeField;
+        
+        private bool priority_lev_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short loc_hr_delta {
+            get {
+                return this.loc_hr_deltaField;
+            }
+            set {
+                this.loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_hr_deltaSpecified {
+            get {
+                return this.loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort loc_min_delta {
+            get {
+                return this.loc_min_deltaField;
+            }
+            set {
+                this.loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_min_deltaSpecified {
+            get {
+                return this.loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] priority_lev_db_site {
+            get {
+                return this.priority_lev_db_siteField;
+            }
+            set {
+                this.priority_lev_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_db_id {
+            get {
+                return this.priority_lev_db_idField;
+            }
+            set {
+                this.priority_lev_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_db_idSpecified {
+            get {
+                return this.priority_lev_db_idFieldSpecified;
+            }
+            set {
+                this.priority_lev_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_type_code {
+            get {
+                return this.priority_lev_type_codeField;
+            }
+            set {
+                this.priority_lev_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_type_codeSpecified {
+            get {
+                return this.priority_lev_type_codeFieldSpecified;
+            }
+            set {
+                this.priority_lev_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class sg_recommendationTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] segment_siteField;
+        
+        private uint segment_idField;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint by_agent_idField;
+        
+        private short loc_hr_deltaField;
+        
+        private bool loc_hr_deltaFieldSpecified;
+        
+        private ushort loc_min_deltaField;
+        
+        private bool loc_min_deltaFieldSpecified;
+        
+        private byte[] priority_lev_db_siteField;
+        
+        private uint priority_lev_db_idField;
+        
+        private bool priority_lev_db_idFieldSpecified;
+        
+        private uint priority_lev_type_codeField;
+        
+        private bool priority_lev_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short loc_hr_delta {
+            get {
+                return this.loc_hr_deltaField;
+            }
+            set {
+                this.loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_hr_deltaSpecified {
+            get {
+                return this.loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort loc_min_delta {
+            get {
+                return this.loc_min_deltaField;
+            }
+            set {
+                this.loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_min_deltaSpecified {
+            get {
+                return this.loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] priority_lev_db_site {
+            get {
+                return this.priority_lev_db_siteField;
+            }
+            set {
+                this.priority_lev_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_db_id {
+            get {
+                return this.priority_lev_db_idField;
+            }
+            set {
+                this.priority_lev_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_db_idSpecified {
+            get {
+                return this.priority_lev_db_idFieldSpecified;
+            }
+            set {
+                this.priority_lev_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint priority_lev_type_code {
+            get {
+                return this.priority_lev_type_codeField;
+            }
+            set {
+                this.priority_lev_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool priority_lev_type_codeSpecified {
+            get {
+                return this.priority_lev_type_codeFieldSpecified;
+            }
+            set {
+                this.priority_lev_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class as_remaining_lifeTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] asset_org_siteField;
+        
+        private uint asset_idField;
+        
+        private System.DateTime gmt_assessmentField;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint by_agent_idField;
+        
+        private short loc_hr_deltaField;
+        
+        private bool loc_hr_deltaFieldSpecified;
+        
+        private ushort loc_min_deltaField;
+        
+        private bool loc_min_deltaFieldSpecified;
+        
+        private double est_remaining_lifeField;
+        
+        private bool est_remaining_lifeFieldSpecified;
+        
+        private byte[] erl_eu_db_siteField;
+        
+        private uint erl_eu_db_idField;
+        
+        private bool erl_eu_db_idFieldSpecified;
+        
+        private uint erl_eu_type_codeField;
+        
+        private bool erl_eu_type_codeFieldSpecified;
+        
+        private double error_estimateField;
+        
+        private bool error_estimateFieldSpecified;
+        
+        private byte[] err_eu_db_siteField;
+        
+        private uint err_eu_db_idField;
+        
+        private bool err_eu_db_idFieldSpecified;
+        
+        private uint err_eu_type_codeField;
+        
+        private bool err_eu_type_codeFieldSpecified;
+        
+        private double likelihood_probField;
+        
+        private bool likelihood_probFieldSpecified;
+        
+        private System.DateTime gmt_createdField;
+        
+        private bool gmt_createdFieldSpecified;
+        
+        private short cr_loc_hr_deltaField;
+        
+        private bool cr_loc_hr_deltaFieldSpecified;
+        
+        private ushort cr_loc_min_deltaField;
+        
+        private bool cr_loc_min_deltaFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_assessment {
+            get {
+                return this.gmt_assessmentField;
+            }
+            set {
+                this.gmt_assessmentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short loc_hr_delta {
+            get {
+                return this.loc_hr_deltaField;
+            }
+            set {
+                this.loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_hr_deltaSpecified {
+            get {
+                return this.loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort loc_min_delta {
+            get {
+                return this.loc_min_deltaField;
+            }
+            set {
+                this.loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loc_min_deltaSpecified {
+            get {
+                return this.loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double est_remaining_life {
+            get {
+                return this.est_remaining_lifeField;
+            }
+            set {
+                this.est_remaining_lifeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool est_remaining_lifeSpecified {
+            get {
+                return this.est_remaining_lifeFieldSpecified;
+            }
+            set {
+                this.est_remaining_lifeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] erl_eu_db_site {
+            get {
+                return this.erl_eu_db_siteField;
+            }
+            set {
+                this.erl_eu_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint erl_eu_db_id {
+            get {
+                return this.erl_eu_db_idField;
+            }
+            set {
+                this.erl_eu_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool erl_eu_db_idSpecified {
+            get {
+                return this.erl_eu_db_idFieldSpecified;
+            }
+            set {
+                this.erl_eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint erl_eu_type_code {
+            get {
+                return this.erl_eu_type_codeField;
+            }
+            set {
+                this.erl_eu_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool erl_eu_type_codeSpecified {
+            get {
+                return this.erl_eu_type_codeFieldSpecified;
+            }
+            set {
+                this.erl_eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double error_estimate {
+            get {
+                return this.error_estimateField;
+            }
+            set {
+                this.error_estimateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool error_estimateSpecified {
+            get {
+                return this.error_estimateFieldSpecified;
+            }
+            set {
+                this.error_estimateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] err_eu_db_site {
+            get {
+                return this.err_eu_db_siteField;
+            }
+            set {
+                this.err_eu_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint err_eu_db_id {
+            get {
+                return this.err_eu_db_idField;
+            }
+            set {
+                this.err_eu_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool err_eu_db_idSpecified {
+            get {
+                return this.err_eu_db_idFieldSpecified;
+            }
+            set {
+                this.err_eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint err_eu_type_code {
+            get {
+                return this.err_eu_type_codeField;
+            }
+            set {
+                this.err_eu_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool err_eu_type_codeSpecified {
+            get {
+                return this.err_eu_type_codeFieldSpecified;
+            }
+            set {
+                this.err_eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double likelihood_prob {
+            get {
+                return this.likelihood_probField;
+            }
+            set {
+                this.likelihood_probField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool likelihood_probSpecified {
+            get {
+                return this.likelihood_probFieldSpecified;
+            }
+            set {
+                this.likelihood_probFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_created {
+            get {
+                return this.gmt_createdField;
+            }
+            set {
+                this.gmt_createdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_createdSpecified {
+            get {
+                return this.gmt_createdFieldSpecified;
+            }
+            set {
+                this.gmt_createdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short cr_loc_hr_delta {
+            get {
+                return this.cr_loc_hr_deltaField;
+            }
+            set {
+                this.cr_loc_hr_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cr_loc_hr_deltaSpecified {
+            get {
+                return this.cr_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.cr_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort cr_loc_min_delta {
+            get {
+                return this.cr_loc_min_deltaField;
+            }
+            set {
+                this.cr_loc_min_deltaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cr_loc_min_deltaSpecified {
+            get {
+                return this.cr_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.cr_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+}

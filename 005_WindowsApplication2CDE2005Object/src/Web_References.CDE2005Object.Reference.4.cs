@@ -1,0 +1,1588 @@
+namespace WindowsApplication2.CDE2005Object {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class spa_al_assoc_regTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] meas_loc_siteField;
+        
+        private uint meas_loc_idField;
+        
+        private System.DateTime gmt_eventField;
+        
+        private uint ordering_seqField;
+        
+        private byte[] al_db_siteField;
+        
+        private uint al_db_idField;
+        
+        private uint al_type_codeField;
+        
+        private byte[] alarm_db_siteField;
+        
+        private uint alarm_db_idField;
+        
+        private byte[] al_meas_loc_siteField;
+        
+        private uint al_meas_loc_idField;
+        
+        private uint al_ordering_seqField;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event {
+            get {
+                return this.gmt_eventField;
+            }
+            set {
+                this.gmt_eventField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] al_db_site {
+            get {
+                return this.al_db_siteField;
+            }
+            set {
+                this.al_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint al_db_id {
+            get {
+                return this.al_db_idField;
+            }
+            set {
+                this.al_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint al_type_code {
+            get {
+                return this.al_type_codeField;
+            }
+            set {
+                this.al_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] alarm_db_site {
+            get {
+                return this.alarm_db_siteField;
+            }
+            set {
+                this.alarm_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint alarm_db_id {
+            get {
+                return this.alarm_db_idField;
+            }
+            set {
+                this.alarm_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] al_meas_loc_site {
+            get {
+                return this.al_meas_loc_siteField;
+            }
+            set {
+                this.al_meas_loc_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint al_meas_loc_id {
+            get {
+                return this.al_meas_loc_idField;
+            }
+            set {
+                this.al_meas_loc_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint al_ordering_seq {
+            get {
+                return this.al_ordering_seqField;
+            }
+            set {
+                this.al_ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class sp_ampl_alarmTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] meas_loc_siteField;
+        
+        private uint meas_loc_idField;
+        
+        private System.DateTime gmt_eventField;
+        
+        private uint ordering_seqField;
+        
+        private byte[] al_db_siteField;
+        
+        private uint al_db_idField;
+        
+        private uint al_type_codeField;
+        
+        private System.DateTime gmt_acknowledgedField;
+        
+        private bool gmt_acknowledgedFieldSpecified;
+        
+        private short ack_loc_hr_deltaField;
+        
+        private bool ack_loc_hr_deltaFieldSpecified;
+        
+        private ushort ack_loc_min_deltaField;
+        
+        private bool ack_loc_min_deltaFieldSpecified;
+        
+        private byte[] org_agent_siteField;
+        
+        private uint agent_idField;
+        
+        private bool agent_idFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event {
+            get {
+                return this.gmt_eventField;
+            }
+            set {
+                this.gmt_eventField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] al_db_site {
+            get {
+                return this.al_db_siteField;
+            }
+            set {
+                this.al_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint al_db_id {
+            get {
+                return this.al_db_idField;
+            }
+            set {
+                this.al_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint al_type_code {
+            get {
+                return this.al_type_codeField;
+            }
+            set {
+                this.al_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_acknowledged {
+            get {
+                return this.gmt_acknowledgedField;
+            }
+            set {
+                this.gmt_acknowledgedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_acknowledgedSpecified {
+            get {
+                return this.gmt_acknowledgedFieldSpecified;
+            }
+            set {
+                this.gmt_acknowledgedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short ack_loc_hr_delta {
+            get {
+                return this.ack_loc_hr_deltaField;
+            }
+            set {
+                this.ack_loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ack_loc_hr_deltaSpecified {
+            get {
+                return this.ack_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.ack_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort ack_loc_min_delta {
+            get {
+                return this.ack_loc_min_deltaField;
+            }
+            set {
+                this.ack_loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ack_loc_min_deltaSpecified {
+            get {
+                return this.ack_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.ack_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] org_agent_site {
+            get {
+                return this.org_agent_siteField;
+            }
+            set {
+                this.org_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint agent_id {
+            get {
+                return this.agent_idField;
+            }
+            set {
+                this.agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agent_idSpecified {
+            get {
+                return this.agent_idFieldSpecified;
+            }
+            set {
+                this.agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class sp_fft_dataTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] meas_loc_siteField;
+        
+        private uint meas_loc_idField;
+        
+        private System.DateTime gmt_eventField;
+        
+        private uint ordering_seqField;
+        
+        private byte[] eu_db_siteField;
+        
+        private uint eu_db_idField;
+        
+        private uint eu_type_codeField;
+        
+        private byte[] pst_sc_db_siteField;
+        
+        private uint pst_sc_db_idField;
+        
+        private uint pst_sc_type_codeField;
+        
+        private charFO freq_or_orderField;
+        
+        private double min_in_hz_or_ordField;
+        
+        private double max_in_hz_or_ordField;
+        
+        private uint resolution_linesField;
+        
+        private byte[] win_db_siteField;
+        
+        private uint win_db_idField;
+        
+        private uint win_type_codeField;
+        
+        private byte[] ave_db_siteField;
+        
+        private uint ave_db_idField;
+        
+        private bool ave_db_idFieldSpecified;
+        
+        private uint ave_type_codeField;
+        
+        private bool ave_type_codeFieldSpecified;
+        
+        private byte[] ave_wt_db_siteField;
+        
+        private uint ave_wt_db_idField;
+        
+        private bool ave_wt_db_idFieldSpecified;
+        
+        private uint ave_wt_type_codeField;
+        
+        private bool ave_wt_type_codeFieldSpecified;
+        
+        private byte[] ave_sy_db_siteField;
+        
+        private uint ave_sy_db_idField;
+        
+        private bool ave_sy_db_idFieldSpecified;
+        
+        private uint ave_sy_type_codeField;
+        
+        private bool ave_sy_type_codeFieldSpecified;
+        
+        private double ave_overlap_pctField;
+        
+        private bool ave_overlap_pctFieldSpecified;
+        
+        private uint num_of_averagesField;
+        
+        private bool num_of_averagesFieldSpecified;
+        
+        private byte[] sp_str_db_siteField;
+        
+        private uint sp_str_db_idField;
+        
+        private bool sp_str_db_idFieldSpecified;
+        
+        private uint sp_stream_idField;
+        
+        private bool sp_stream_idFieldSpecified;
+        
+        private double assoc_rpm_in_hzField;
+        
+        private bool assoc_rpm_in_hzFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private double dc_levelField;
+        
+        private bool dc_levelFieldSpecified;
+        
+        private charYN complex_ynField;
+        
+        private byte[] spectrum_dataField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event {
+            get {
+                return this.gmt_eventField;
+            }
+            set {
+                this.gmt_eventField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] pst_sc_db_site {
+            get {
+                return this.pst_sc_db_siteField;
+            }
+            set {
+                this.pst_sc_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint pst_sc_db_id {
+            get {
+                return this.pst_sc_db_idField;
+            }
+            set {
+                this.pst_sc_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint pst_sc_type_code {
+            get {
+                return this.pst_sc_type_codeField;
+            }
+            set {
+                this.pst_sc_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charFO freq_or_order {
+            get {
+                return this.freq_or_orderField;
+            }
+            set {
+                this.freq_or_orderField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double min_in_hz_or_ord {
+            get {
+                return this.min_in_hz_or_ordField;
+            }
+            set {
+                this.min_in_hz_or_ordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double max_in_hz_or_ord {
+            get {
+                return this.max_in_hz_or_ordField;
+            }
+            set {
+                this.max_in_hz_or_ordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint resolution_lines {
+            get {
+                return this.resolution_linesField;
+            }
+            set {
+                this.resolution_linesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] win_db_site {
+            get {
+                return this.win_db_siteField;
+            }
+            set {
+                this.win_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint win_db_id {
+            get {
+                return this.win_db_idField;
+            }
+            set {
+                this.win_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint win_type_code {
+            get {
+                return this.win_type_codeField;
+            }
+            set {
+                this.win_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ave_db_site {
+            get {
+                return this.ave_db_siteField;
+            }
+            set {
+                this.ave_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_db_id {
+            get {
+                return this.ave_db_idField;
+            }
+            set {
+                this.ave_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_db_idSpecified {
+            get {
+                return this.ave_db_idFieldSpecified;
+            }
+            set {
+                this.ave_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_type_code {
+            get {
+                return this.ave_type_codeField;
+            }
+            set {
+                this.ave_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_type_codeSpecified {
+            get {
+                return this.ave_type_codeFieldSpecified;
+            }
+            set {
+                this.ave_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ave_wt_db_site {
+            get {
+                return this.ave_wt_db_siteField;
+            }
+            set {
+                this.ave_wt_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_wt_db_id {
+            get {
+                return this.ave_wt_db_idField;
+            }
+            set {
+                this.ave_wt_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_wt_db_idSpecified {
+            get {
+                return this.ave_wt_db_idFieldSpecified;
+            }
+            set {
+                this.ave_wt_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_wt_type_code {
+            get {
+                return this.ave_wt_type_codeField;
+            }
+            set {
+                this.ave_wt_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_wt_type_codeSpecified {
+            get {
+                return this.ave_wt_type_codeFieldSpecified;
+            }
+            set {
+                this.ave_wt_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ave_sy_db_site {
+            get {
+                return this.ave_sy_db_siteField;
+            }
+            set {
+                this.ave_sy_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_sy_db_id {
+            get {
+                return this.ave_sy_db_idField;
+            }
+            set {
+                this.ave_sy_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_sy_db_idSpecified {
+            get {
+                return this.ave_sy_db_idFieldSpecified;
+            }
+            set {
+                this.ave_sy_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_sy_type_code {
+            get {
+                return this.ave_sy_type_codeField;
+            }
+            set {
+                this.ave_sy_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_sy_type_codeSpecified {
+            get {
+                return this.ave_sy_type_codeFieldSpecified;
+            }
+            set {
+                this.ave_sy_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double ave_overlap_pct {
+            get {
+                return this.ave_overlap_pctField;
+            }
+            set {
+                this.ave_overlap_pctField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_overlap_pctSpecified {
+            get {
+                return this.ave_overlap_pctFieldSpecified;
+            }
+            set {
+                this.ave_overlap_pctFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint num_of_averages {
+            get {
+                return this.num_of_averagesField;
+            }
+            set {
+                this.num_of_averagesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool num_of_averagesSpecified {
+            get {
+                return this.num_of_averagesFieldSpecified;
+            }
+            set {
+                this.num_of_averagesFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sp_str_db_site {
+            get {
+                return this.sp_str_db_siteField;
+            }
+            set {
+                this.sp_str_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sp_str_db_id {
+            get {
+                return this.sp_str_db_idField;
+            }
+            set {
+                this.sp_str_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sp_str_db_idSpecified {
+            get {
+                return this.sp_str_db_idFieldSpecified;
+            }
+            set {
+                this.sp_str_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sp_stream_id {
+            get {
+                return this.sp_stream_idField;
+            }
+            set {
+                this.sp_stream_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sp_stream_idSpecified {
+            get {
+                return this.sp_stream_idFieldSpecified;
+            }
+            set {
+                this.sp_stream_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double assoc_rpm_in_hz {
+            get {
+                return this.assoc_rpm_in_hzField;
+            }
+            set {
+                this.assoc_rpm_in_hzField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool assoc_rpm_in_hzSpecified {
+            get {
+                return this.assoc_rpm_in_hzFieldSpecified;
+            }
+            set {
+                this.assoc_rpm_in_hzFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double dc_level {
+            get {
+                return this.dc_levelField;
+            }
+            set {
+                this.dc_levelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dc_levelSpecified {
+            get {
+                return this.dc_levelFieldSpecified;
+            }
+            set {
+                this.dc_levelFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charYN complex_yn {
+            get {
+                return this.complex_ynField;
+            }
+            set {
+                this.complex_ynField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="base64Binary")]
+        public byte[] spectrum_data {
+            get {
+                return this.spectrum_dataField;
+            }
+            set {
+                this.spectrum_dataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1")]
+    public partial class window_typeTYPE {
+        
+        private lcinfo lcinfoField;
+        
+        private byte[] win_db_siteField;
+        
+        private uint win_db_idField;
+        
+        private uint win_type_codeField;
+        
+        private string user_tag_identField;
+        
+        private string nameField;
+        
+        private double pf_multiplierField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public lcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] win_db_site {
+            get {
+                return this.win_db_siteField;
+            }
+            set {
+                this.win_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint win_db_id {
+            get {
+                return this.win_db_idField;
+            }
+            set {
+                this.win_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint win_type_code {
+            get {
+                return this.win_type_codeField;
+            }
+            set {
+                this.win_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double pf_multiplier {
+            get {
+                return this.pf_multiplierField;
+            }
+            set {
+                this.pf_multiplierField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+}

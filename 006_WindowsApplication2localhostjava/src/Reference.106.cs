@@ -1,0 +1,1563 @@
+namespace WindowsApplication2.localhost_java {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+    
+    #pragma warning disable 1591
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class mloc_ulist_sp_timeTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint channel_numberField;
+        
+        private bool channel_numberFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint ord_list_db_idField;
+        
+        private bool ord_list_db_idFieldSpecified;
+        
+        private byte[] ord_list_db_siteField;
+        
+        private uint ord_list_idField;
+        
+        private bool ord_list_idFieldSpecified;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint spt_setup_db_idField;
+        
+        private bool spt_setup_db_idFieldSpecified;
+        
+        private byte[] spt_setup_db_siteField;
+        
+        private uint spt_setup_idField;
+        
+        private bool spt_setup_idFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint channel_number {
+            get {
+                return this.channel_numberField;
+            }
+            set {
+                this.channel_numberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool channel_numberSpecified {
+            get {
+                return this.channel_numberFieldSpecified;
+            }
+            set {
+                this.channel_numberFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_db_id {
+            get {
+                return this.ord_list_db_idField;
+            }
+            set {
+                this.ord_list_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_db_idSpecified {
+            get {
+                return this.ord_list_db_idFieldSpecified;
+            }
+            set {
+                this.ord_list_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ord_list_db_site {
+            get {
+                return this.ord_list_db_siteField;
+            }
+            set {
+                this.ord_list_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_id {
+            get {
+                return this.ord_list_idField;
+            }
+            set {
+                this.ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_idSpecified {
+            get {
+                return this.ord_list_idFieldSpecified;
+            }
+            set {
+                this.ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spt_setup_db_id {
+            get {
+                return this.spt_setup_db_idField;
+            }
+            set {
+                this.spt_setup_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spt_setup_db_idSpecified {
+            get {
+                return this.spt_setup_db_idFieldSpecified;
+            }
+            set {
+                this.spt_setup_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] spt_setup_db_site {
+            get {
+                return this.spt_setup_db_siteField;
+            }
+            set {
+                this.spt_setup_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spt_setup_id {
+            get {
+                return this.spt_setup_idField;
+            }
+            set {
+                this.spt_setup_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spt_setup_idSpecified {
+            get {
+                return this.spt_setup_idFieldSpecified;
+            }
+            set {
+                this.spt_setup_idFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class mloc_ulist_sp_fftTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint channel_numberField;
+        
+        private bool channel_numberFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint ord_list_db_idField;
+        
+        private bool ord_list_db_idFieldSpecified;
+        
+        private byte[] ord_list_db_siteField;
+        
+        private uint ord_list_idField;
+        
+        private bool ord_list_idFieldSpecified;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint spf_setup_db_idField;
+        
+        private bool spf_setup_db_idFieldSpecified;
+        
+        private byte[] spf_setup_db_siteField;
+        
+        private uint spf_setup_idField;
+        
+        private bool spf_setup_idFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint channel_number {
+            get {
+                return this.channel_numberField;
+            }
+            set {
+                this.channel_numberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool channel_numberSpecified {
+            get {
+                return this.channel_numberFieldSpecified;
+            }
+            set {
+                this.channel_numberFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_db_id {
+            get {
+                return this.ord_list_db_idField;
+            }
+            set {
+                this.ord_list_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_db_idSpecified {
+            get {
+                return this.ord_list_db_idFieldSpecified;
+            }
+            set {
+                this.ord_list_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ord_list_db_site {
+            get {
+                return this.ord_list_db_siteField;
+            }
+            set {
+                this.ord_list_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_id {
+            get {
+                return this.ord_list_idField;
+            }
+            set {
+                this.ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_idSpecified {
+            get {
+                return this.ord_list_idFieldSpecified;
+            }
+            set {
+                this.ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spf_setup_db_id {
+            get {
+                return this.spf_setup_db_idField;
+            }
+            set {
+                this.spf_setup_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spf_setup_db_idSpecified {
+            get {
+                return this.spf_setup_db_idFieldSpecified;
+            }
+            set {
+                this.spf_setup_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] spf_setup_db_site {
+            get {
+                return this.spf_setup_db_siteField;
+            }
+            set {
+                this.spf_setup_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spf_setup_id {
+            get {
+                return this.spf_setup_idField;
+            }
+            set {
+                this.spf_setup_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spf_setup_idSpecified {
+            get {
+                return this.spf_setup_idFieldSpecified;
+            }
+            set {
+                this.spf_setup_idFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class mloc_ulist_sp_amplTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint channel_numberField;
+        
+        private bool channel_numberFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint ord_list_db_idField;
+        
+        private bool ord_list_db_idFieldSpecified;
+        
+        private byte[] ord_list_db_siteField;
+        
+        private uint ord_list_idField;
+        
+        private bool ord_list_idFieldSpecified;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint spa_setup_db_idField;
+        
+        private bool spa_setup_db_idFieldSpecified;
+        
+        private byte[] spa_setup_db_siteField;
+        
+        private uint spa_setup_idField;
+        
+        private bool spa_setup_idFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint channel_number {
+            get {
+                return this.channel_numberField;
+            }
+            set {
+                this.channel_numberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool channel_numberSpecified {
+            get {
+                return this.channel_numberFieldSpecified;
+            }
+            set {
+                this.channel_numberFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_db_id {
+            get {
+                return this.ord_list_db_idField;
+            }
+            set {
+                this.ord_list_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_db_idSpecified {
+            get {
+                return this.ord_list_db_idFieldSpecified;
+            }
+            set {
+                this.ord_list_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ord_list_db_site {
+            get {
+                return this.ord_list_db_siteField;
+            }
+            set {
+                this.ord_list_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_id {
+            get {
+                return this.ord_list_idField;
+            }
+            set {
+                this.ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_idSpecified {
+            get {
+                return this.ord_list_idFieldSpecified;
+            }
+            set {
+                this.ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spa_setup_db_id {
+            get {
+                return this.spa_setup_db_idField;
+            }
+            set {
+                this.spa_setup_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spa_setup_db_idSpecified {
+            get {
+                return this.spa_setup_db_idFieldSpecified;
+            }
+            set {
+                this.spa_setup_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] spa_setup_db_site {
+            get {
+                return this.spa_setup_db_siteField;
+            }
+            set {
+                this.spa_setup_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spa_setup_id {
+            get {
+                return this.spa_setup_idField;
+            }
+            set {
+                this.spa_setup_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spa_setup_idSpecified {
+            get {
+                return this.spa_setup_idFieldSpecified;
+            }
+            set {
+                this.spa_setup_idFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class sp_cpb_setupTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint ave_db_idField;
+        
+        private bool ave_db_idFieldSpecified;
+        
+        private byte[] ave_db_siteField;
+        
+        private float ave_overlap_pctField;
+        
+        private bool ave_overlap_pctFieldSpecified;
+        
+        private uint ave_sy_db_idField;
+        
+        private bool ave_sy_db_idFieldSpecified;
+        
+        private byte[] ave_sy_db_siteField;
+        
+        private uint ave_sy_type_codeField;
+        
+        private bool ave_sy_type_codeFieldSpecified;
+        
+        private uint ave_type_codeField;
+        
+        private bool ave_type_codeFieldSpecified;
+        
+        private uint ave_wt_db_idField;
+        
+        private bool ave_wt_db_idFieldSpecified;
+        
+        private byte[] ave_wt_db_siteField;
+        
+        private uint ave_wt_type_codeField;
+        
+        private bool ave_wt_type_codeFieldSpecified;
+        
+        private float band_widthField;
+        
+        private bool band_widthFieldSpecified;
+        
+        private float center_in_hz_1bdField;
+        
+        private bool center_in_hz_1bdFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private uint num_of_averagesField;
+        
+        private bool num_of_averagesFieldSpecified;
+        
+        private uint number_of_bandsField;
+        
+        private bool number_of_bandsFieldSpecified;
+        
+        private uint pst_sc_db_idField;
+        
+        private bool pst_sc_db_idFieldSpecified;
+        
+        private byte[] pst_sc_db_siteField;
+        
+        private uint pst_sc_type_codeField;
+        
+        private bool pst_sc_type_codeFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint sp_str_db_idField;
+        
+        private bool sp_str_db_idFieldSpecified;
+        
+        private byte[] sp_str_db_siteField;
+        
+        private uint sp_stream_idField;
+        
+        private bool sp_stream_idFieldSpecified;
+        
+        private uint spc_setup_db_idField;
+        
+        private bool spc_setup_db_idFieldSpecified;
+        
+        private byte[] spc_setup_db_siteField;
+        
+        private uint spc_setup_idField;
+        
+        private bool spc_setup_idFieldSpecified;
+        
+        private charPO width_pct_or_octField;
+        
+        private bool width_pct_or_octFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_db_id {
+            get {
+                return this.ave_db_idField;
+            }
+            set {
+                this.ave_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_db_idSpecified {
+            get {
+                return this.ave_db_idFieldSpecified;
+            }
+            set {
+                this.ave_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ave_db_site {
+            get {
+                return this.ave_db_siteField;
+            }
+            set {
+                this.ave_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float ave_overlap_pct {
+            get {
+                return this.ave_overlap_pctField;
+            }
+            set {
+                this.ave_overlap_pctField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_overlap_pctSpecified {
+            get {
+                return this.ave_overlap_pctFieldSpecified;
+            }
+            set {
+                this.ave_overlap_pctFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_sy_db_id {
+            get {
+                return this.ave_sy_db_idField;
+            }
+            set {
+                this.ave_sy_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_sy_db_idSpecified {
+            get {
+                return this.ave_sy_db_idFieldSpecified;
+            }
+            set {
+                this.ave_sy_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ave_sy_db_site {
+            get {
+                return this.ave_sy_db_siteField;
+            }
+            set {
+                this.ave_sy_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_sy_type_code {
+            get {
+                return this.ave_sy_type_codeField;
+            }
+            set {
+                this.ave_sy_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_sy_type_codeSpecified {
+            get {
+                return this.ave_sy_type_codeFieldSpecified;
+            }
+            set {
+                this.ave_sy_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_type_code {
+            get {
+                return this.ave_type_codeField;
+            }
+            set {
+                this.ave_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_type_codeSpecified {
+            get {
+                return this.ave_type_codeFieldSpecified;
+            }
+            set {
+                this.ave_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_wt_db_id {
+            get {
+                return this.ave_wt_db_idField;
+            }
+            set {
+                this.ave_wt_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_wt_db_idSpecified {
+            get {
+                return this.ave_wt_db_idFieldSpecified;
+            }
+            set {
+                this.ave_wt_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ave_wt_db_site {
+            get {
+                return this.ave_wt_db_siteField;
+            }
+            set {
+                this.ave_wt_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ave_wt_type_code {
+            get {
+                return this.ave_wt_type_codeField;
+            }
+            set {
+                this.ave_wt_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ave_wt_type_codeSpecified {
+            get {
+                return this.ave_wt_type_codeFieldSpecified;
+            }
+            set {
+                this.ave_wt_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float band_width {
+            get {
+                return this.band_widthField;
+            }
+            set {
+                this.band_widthField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool band_widthSpecified {
+            get {
+                return this.band_widthFieldSpecified;
+            }
+            set {
+                this.band_widthFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float center_in_hz_1bd {
+            get {
+                return this.center_in_hz_1bdField;
+            }
+            set {
+                this.center_in_hz_1bdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool center_in_hz_1bdSpecified {
+            get {
+                return this.center_in_hz_1bdFieldSpecified;
+            }
+            set {
+                this.center_in_hz_1bdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint num_of_averages {
+            get {
+                return this.num_of_averagesField;
+            }
+            set {
+                this.num_of_averagesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool num_of_averagesSpecified {
+            get {
+                return this.num_of_averagesFieldSpecified;
+            }
+            set {
+                this.num_of_averagesFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint number_of_bands {
+            get {
+                return this.number_of_bandsField;
+            }
+            set {
+                this.number_of_bandsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool number_of_bandsSpecified {
+            get {
+                return this.number_of_bandsFieldSpecified;
+            }
+            set {
+                this.number_of_bandsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint pst_sc_db_id {
+            get {
+                return this.pst_sc_db_idField;
+            }
+            set {
+                this.pst_sc_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pst_sc_db_idSpecified {
+            get {
+                return this.pst_sc_db_idFieldSpecified;
+            }
+            set {
+                this.pst_sc_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] pst_sc_db_site {
+            get {
+                return this.pst_sc_db_siteField;
+            }
+            set {
+                this.pst_sc_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint pst_sc_type_code {
+            get {
+                return this.pst_sc_type_codeField;
+            }
+            set {
+                this.pst_sc_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pst_sc_type_codeSpecified {
+            get {
+                return this.pst_sc_type_codeFieldSpecified;
+            }
+            set {
+                this.pst_sc_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sp_str_db_id {
+            get {
+                return this.sp_str_db_idField;
+            }
+            set {
+                this.sp_str_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sp_str_db_idSpecified {
+            get {
+                return this.sp_str_db_idFieldSpecified;
+            }
+            set {
+                this.sp_str_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sp_str_db_site {
+            get {
+                return this.sp_str_db_siteField;
+            }
+            set {
+                this.sp_str_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sp_stream_id {
+            get {
+                return this.sp_stream_idField;
+            }
+            set {
+                this.sp_stream_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sp_stream_idSpecified {
+            get {
+                return this.sp_stream_idFieldSpecified;
+            }
+            set {
+                this.sp_stream_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spc_setup_db_id {
+            get {
+                return this.spc_setup_db_idField;
+            }
+            set {
+                this.spc_setup_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spc_setup_db_idSpecified {
+            get {
+                return this.spc_setup_db_idFieldSpecified;
+            }
+            set {
+                this.spc_setup_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] spc_setup_db_site {
+            get {
+                return this.spc_setup_db_siteField;
+            }
+            set {
+                this.spc_setup_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint spc_setup_id {
+            get {
+                return this.spc_setup_idField;
+            }
+            set {
+                this.spc_setup_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spc_setup_idSpecified {
+            get {
+                return this.spc_setup_idFieldSpecified;
+            }
+            set {
+                this.spc_setup_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charPO width_pct_or_oct {
+            get {
+                return this.width_pct_or_octField;
+            }
+            set {
+                this.width_pct_or_octField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool width_pct_or_octSpecified {
+            get {
+                return this.width_pct_or_octFieldSpecified;
+            }
+            set {
+                this.width_pct_or_octFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1410 @@
+namespace WindowsApplication2.localhost_java {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class sg_prop_ev_amb_setQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint amb_set_db_idField;
+        
+        private bool amb_set_db_idFieldSpecified;
+        
+        private byte[] amb_set_db_siteField;
+        
+        private uint amb_set_type_codeField;
+        
+        private bool amb_set_type_codeFieldSpecified;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private ushort end_loc_hr_deltaField;
+        
+        private bool end_loc_hr_deltaFieldSpecified;
+        
+        private ushort end_loc_min_deltaField;
+        
+        private bool end_loc_min_deltaFieldSpecified;
+        
+        private System.DateTime est_gmt_occur_endField;
+        
+        private bool est_gmt_occur_endFieldSpecified;
+        
+        private System.DateTime est_gmt_startField;
+        
+        private bool est_gmt_startFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private System.DateTime gmt_proposedField;
+        
+        private bool gmt_proposedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private ushort pr_loc_hr_deltaField;
+        
+        private bool pr_loc_hr_deltaFieldSpecified;
+        
+        private ushort pr_loc_min_deltaField;
+        
+        private bool pr_loc_min_deltaFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        private uint sg_hyp_amb_set_db_idField;
+        
+        private bool sg_hyp_amb_set_db_idFieldSpecified;
+        
+        private byte[] sg_hyp_amb_set_db_siteField;
+        
+        private uint sg_hyp_amb_set_idField;
+        
+        private bool sg_hyp_amb_set_idFieldSpecified;
+        
+        private uint sg_prop_amb_set_db_idField;
+        
+        private bool sg_prop_amb_set_db_idFieldSpecified;
+        
+        private byte[] sg_prop_amb_set_db_siteField;
+        
+        private uint sg_prop_amb_set_idField;
+        
+        private bool sg_prop_amb_set_idFieldSpecified;
+        
+        private ushort st_loc_hr_deltaField;
+        
+        private bool st_loc_hr_deltaFieldSpecified;
+        
+        private ushort st_loc_min_deltaField;
+        
+        private bool st_loc_min_deltaFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint amb_set_db_id {
+            get {
+                return this.amb_set_db_idField;
+            }
+            set {
+                this.amb_set_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool amb_set_db_idSpecified {
+            get {
+                return this.amb_set_db_idFieldSpecified;
+            }
+            set {
+                this.amb_set_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] amb_set_db_site {
+            get {
+                return this.amb_set_db_siteField;
+            }
+            set {
+                this.amb_set_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint amb_set_type_code {
+            get {
+                return this.amb_set_type_codeField;
+            }
+            set {
+                this.amb_set_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool amb_set_type_codeSpecified {
+            get {
+                return this.amb_set_type_codeFieldSpecified;
+            }
+            set {
+                this.amb_set_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort end_loc_hr_delta {
+            get {
+                return this.end_loc_hr_deltaField;
+            }
+            set {
+                this.end_loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool end_loc_hr_deltaSpecified {
+            get {
+                return this.end_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.end_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort end_loc_min_delta {
+            get {
+                return this.end_loc_min_deltaField;
+            }
+            set {
+                this.end_loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool end_loc_min_deltaSpecified {
+            get {
+                return this.end_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.end_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime est_gmt_occur_end {
+            get {
+                return this.est_gmt_occur_endField;
+            }
+            set {
+                this.est_gmt_occur_endField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool est_gmt_occur_endSpecified {
+            get {
+                return this.est_gmt_occur_endFieldSpecified;
+            }
+            set {
+                this.est_gmt_occur_endFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime est_gmt_start {
+            get {
+                return this.est_gmt_startField;
+            }
+            set {
+                this.est_gmt_startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool est_gmt_startSpecified {
+            get {
+                return this.est_gmt_startFieldSpecified;
+            }
+            set {
+                this.est_gmt_startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_proposed {
+            get {
+                return this.gmt_proposedField;
+            }
+            set {
+                this.gmt_proposedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_proposedSpecified {
+            get {
+                return this.gmt_proposedFieldSpecified;
+            }
+            set {
+                this.gmt_proposedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort pr_loc_hr_delta {
+            get {
+                return this.pr_loc_hr_deltaField;
+            }
+            set {
+                this.pr_loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pr_loc_hr_deltaSpecified {
+            get {
+                return this.pr_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.pr_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort pr_loc_min_delta {
+            get {
+                return this.pr_loc_min_deltaField;
+            }
+            set {
+                this.pr_loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pr_loc_min_deltaSpecified {
+            get {
+                return this.pr_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.pr_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_hyp_amb_set_db_id {
+            get {
+                return this.sg_hyp_amb_set_db_idField;
+            }
+            set {
+                this.sg_hyp_amb_set_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_hyp_amb_set_db_idSpecified {
+            get {
+                return this.sg_hyp_amb_set_db_idFieldSpecified;
+            }
+            set {
+                this.sg_hyp_amb_set_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_hyp_amb_set_db_site {
+            get {
+                return this.sg_hyp_amb_set_db_siteField;
+            }
+            set {
+                this.sg_hyp_amb_set_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_hyp_amb_set_id {
+            get {
+                return this.sg_hyp_amb_set_idField;
+            }
+            set {
+                this.sg_hyp_amb_set_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_hyp_amb_set_idSpecified {
+            get {
+                return this.sg_hyp_amb_set_idFieldSpecified;
+            }
+            set {
+                this.sg_hyp_amb_set_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_amb_set_db_id {
+            get {
+                return this.sg_prop_amb_set_db_idField;
+            }
+            set {
+                this.sg_prop_amb_set_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_amb_set_db_idSpecified {
+            get {
+                return this.sg_prop_amb_set_db_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_amb_set_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_prop_amb_set_db_site {
+            get {
+                return this.sg_prop_amb_set_db_siteField;
+            }
+            set {
+                this.sg_prop_amb_set_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_amb_set_id {
+            get {
+                return this.sg_prop_amb_set_idField;
+            }
+            set {
+                this.sg_prop_amb_set_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_amb_set_idSpecified {
+            get {
+                return this.sg_prop_amb_set_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_amb_set_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort st_loc_hr_delta {
+            get {
+                return this.st_loc_hr_deltaField;
+            }
+            set {
+                this.st_loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool st_loc_hr_deltaSpecified {
+            get {
+                return this.st_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.st_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort st_loc_min_delta {
+            get {
+                return this.st_loc_min_deltaField;
+            }
+            set {
+                this.st_loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool st_loc_min_deltaSpecified {
+            get {
+                return this.st_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.st_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class sg_hyp_ev_amb_setQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint amb_set_db_idField;
+        
+        private bool amb_set_db_idFieldSpecified;
+        
+        private byte[] amb_set_db_siteField;
+        
+        private uint amb_set_type_codeField;
+        
+        private bool amb_set_type_codeFieldSpecified;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        private uint sg_hyp_amb_set_db_idField;
+        
+        private bool sg_hyp_amb_set_db_idFieldSpecified;
+        
+        private byte[] sg_hyp_amb_set_db_siteField;
+        
+        private uint sg_hyp_amb_set_idField;
+        
+        private bool sg_hyp_amb_set_idFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint amb_set_db_id {
+            get {
+                return this.amb_set_db_idField;
+            }
+            set {
+                this.amb_set_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool amb_set_db_idSpecified {
+            get {
+                return this.amb_set_db_idFieldSpecified;
+            }
+            set {
+                this.amb_set_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] amb_set_db_site {
+            get {
+                return this.amb_set_db_siteField;
+            }
+            set {
+                this.amb_set_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint amb_set_type_code {
+            get {
+                return this.amb_set_type_codeField;
+            }
+            set {
+                this.amb_set_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool amb_set_type_codeSpecified {
+            get {
+                return this.amb_set_type_codeFieldSpecified;
+            }
+            set {
+                this.amb_set_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_hyp_amb_set_db_id {
+            get {
+                return this.sg_hyp_amb_set_db_idField;
+            }
+            set {
+                this.sg_hyp_amb_set_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_hyp_amb_set_db_idSpecified {
+            get {
+                return this.sg_hyp_amb_set_db_idFieldSpecified;
+            }
+            set {
+                this.sg_hyp_amb_set_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_hyp_amb_set_db_site {
+            get {
+                return this.sg_hyp_amb_set_db_siteField;
+            }
+            set {
+                this.sg_hyp_amb_set_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_hyp_amb_set_id {
+            get {
+                return this.sg_hyp_amb_set_idField;
+            }
+            set {
+                this.sg_hyp_amb_set_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_hyp_amb_set_idSpecified {
+            get {
+                return this.sg_hyp_amb_set_idFieldSpecified;
+            }
+            set {
+                this.sg_hyp_amb_set_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class modelQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint as_db_idField;
+        
+        private bool as_db_idFieldSpecified;
+        
+        private byte[] as_db_siteField;
+        
+        private uint as_type_codeField;
+        
+        private bool as_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint manuf_codeField;
+        
+        private bool manuf_codeFieldSpecified;
+        
+        private uint mf_db_idField;
+        
+        private bool mf_db_idFieldSpecified;
+        
+        private byte[] mf_db_siteField;
+        
+        private uint model_db_idField;
+        
+        private bool model_db_idFieldSpecified;
+        
+        private byte[] model_db_siteField;
+        
+        private uint model_idField;
+        
+        private bool model_idFieldSpecified;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        private string user_tag_identField;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_db_id {
+            get {
+                return this.as_db_idField;
+            }
+            set {
+                this.as_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_db_idSpecified {
+            get {
+                return this.as_db_idFieldSpecified;
+            }
+            set {
+                this.as_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] as_db_site {
+            get {
+                return this.as_db_siteField;
+            }
+            set {
+                this.as_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_type_code {
+            get {
+                return this.as_type_codeField;
+            }
+            set {
+                this.as_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_type_codeSpecified {
+            get {
+                return this.as_type_codeFieldSpecified;
+            }
+            set {
+                this.as_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint manuf_code {
+            get {
+                return this.manuf_codeField;
+            }
+            set {
+                this.manuf_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool manuf_codeSpecified {
+            get {
+                return this.manuf_codeFieldSpecified;
+            }
+            set {
+                this.manuf_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mf_db_id {
+            get {
+                return this.mf_db_idField;
+            }
+            set {
+                this.mf_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mf_db_idSpecified {
+            get {
+                return this.mf_db_idFieldSpecified;
+            }
+            set {
+                this.mf_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] mf_db_site {
+            get {
+                return this.mf_db_siteField;
+            }
+            set {
+                this.mf_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_db_id {
+            get {
+                return this.model_db_idField;
+            }
+            set {
+                this.model_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_db_idSpecified {
+            get {
+                return this.model_db_idFieldSpecified;
+            }
+            set {
+                this.model_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] model_db_site {
+            get {
+                return this.model_db_siteField;
+            }
+            set {
+                this.model_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_id {
+            get {
+                return this.model_idField;
+            }
+            set {
+                this.model_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_idSpecified {
+            get {
+                return this.model_idFieldSpecified;
+            }
+            set {
+                this.model_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1555 @@
+namespace WindowsApplication2.localhost_java {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Web.Services;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class as_prop_ev_ndatQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint as_prop_db_idField;
+        
+        private bool as_prop_db_idFieldSpecified;
+        
+        private byte[] as_prop_db_siteField;
+        
+        private uint as_prop_event_idField;
+        
+        private bool as_prop_event_idFieldSpecified;
+        
+        private float data_valueField;
+        
+        private bool data_valueFieldSpecified;
+        
+        private uint en_db_idField;
+        
+        private bool en_db_idFieldSpecified;
+        
+        private byte[] en_db_siteField;
+        
+        private uint en_type_codeField;
+        
+        private bool en_type_codeFieldSpecified;
+        
+        private uint eu_db_idField;
+        
+        private bool eu_db_idFieldSpecified;
+        
+        private byte[] eu_db_siteField;
+        
+        private uint eu_type_codeField;
+        
+        private bool eu_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_prop_db_id {
+            get {
+                return this.as_prop_db_idField;
+            }
+            set {
+                this.as_prop_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_prop_db_idSpecified {
+            get {
+                return this.as_prop_db_idFieldSpecified;
+            }
+            set {
+                this.as_prop_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] as_prop_db_site {
+            get {
+                return this.as_prop_db_siteField;
+            }
+            set {
+                this.as_prop_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_prop_event_id {
+            get {
+                return this.as_prop_event_idField;
+            }
+            set {
+                this.as_prop_event_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_prop_event_idSpecified {
+            get {
+                return this.as_prop_event_idFieldSpecified;
+            }
+            set {
+                this.as_prop_event_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float data_value {
+            get {
+                return this.data_valueField;
+            }
+            set {
+                this.data_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool data_valueSpecified {
+            get {
+                return this.data_valueFieldSpecified;
+            }
+            set {
+                this.data_valueFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_db_id {
+            get {
+                return this.en_db_idField;
+            }
+            set {
+                this.en_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_db_idSpecified {
+            get {
+                return this.en_db_idFieldSpecified;
+            }
+            set {
+                this.en_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] en_db_site {
+            get {
+                return this.en_db_siteField;
+            }
+            set {
+                this.en_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_type_code {
+            get {
+                return this.en_type_codeField;
+            }
+            set {
+                this.en_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_type_codeSpecified {
+            get {
+                return this.en_type_codeFieldSpecified;
+            }
+            set {
+                this.en_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_db_idSpecified {
+            get {
+                return this.eu_db_idFieldSpecified;
+            }
+            set {
+                this.eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_type_codeSpecified {
+            get {
+                return this.eu_type_codeFieldSpecified;
+            }
+            set {
+                this.eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class asset_blob_dataQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint asset_idField;
+        
+        private bool asset_idFieldSpecified;
+        
+        private byte[] asset_org_siteField;
+        
+        private string assoc_file_nameField;
+        
+        private uint bd_db_idField;
+        
+        private bool bd_db_idFieldSpecified;
+        
+        private byte[] bd_db_siteField;
+        
+        private uint bd_type_codeField;
+        
+        private bool bd_type_codeFieldSpecified;
+        
+        private uint blc_type_codeField;
+        
+        private bool blc_type_codeFieldSpecified;
+        
+        private uint blct_db_idField;
+        
+        private bool blct_db_idFieldSpecified;
+        
+        private byte[] blct_db_siteField;
+        
+        private uint db_idField;
+        
+        private bool db_idFieldSpecified;
+        
+        private byte[] db_siteField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private byte[] image_dataField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool asset_idSpecified {
+            get {
+                return this.asset_idFieldSpecified;
+            }
+            set {
+                this.asset_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string assoc_file_name {
+            get {
+                return this.assoc_file_nameField;
+            }
+            set {
+                this.assoc_file_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_db_id {
+            get {
+                return this.bd_db_idField;
+            }
+            set {
+                this.bd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bd_db_idSpecified {
+            get {
+                return this.bd_db_idFieldSpecified;
+            }
+            set {
+                this.bd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] bd_db_site {
+            get {
+                return this.bd_db_siteField;
+            }
+            set {
+                this.bd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_type_code {
+            get {
+                return this.bd_type_codeField;
+            }
+            set {
+                this.bd_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bd_type_codeSpecified {
+            get {
+                return this.bd_type_codeFieldSpecified;
+            }
+            set {
+                this.bd_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blc_type_code {
+            get {
+                return this.blc_type_codeField;
+            }
+            set {
+                this.blc_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool blc_type_codeSpecified {
+            get {
+                return this.blc_type_codeFieldSpecified;
+            }
+            set {
+                this.blc_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blct_db_id {
+            get {
+                return this.blct_db_idField;
+            }
+            set {
+                this.blct_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool blct_db_idSpecified {
+            get {
+                return this.blct_db_idFieldSpecified;
+            }
+            set {
+                this.blct_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] blct_db_site {
+            get {
+                return this.blct_db_siteField;
+            }
+            set {
+                this.blct_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint db_id {
+            get {
+                return this.db_idField;
+            }
+            set {
+                this.db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool db_idSpecified {
+            get {
+                return this.db_idFieldSpecified;
+            }
+            set {
+                this.db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] db_site {
+            get {
+                return this.db_siteField;
+            }
+            set {
+                this.db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="base64Binary")]
+        public byte[] image_data {
+            get {
+                return this.image_dataField;
+            }
+            set {
+                this.image_dataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class gps_datum_typeQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint datum_db_idField;
+        
+        private bool datum_db_idFieldSpecified;
+        
+        private byte[] datum_db_siteField;
+        
+        private uint datum_type_codeField;
+        
+        private bool datum_type_codeFieldSpecified;
+        
+        private string default_mnemonicField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint datum_db_id {
+            get {
+                return this.datum_db_idField;
+            }
+            set {
+                this.datum_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool datum_db_idSpecified {
+            get {
+                return this.datum_db_idFieldSpecified;
+            }
+            set {
+                this.datum_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] datum_db_site {
+            get {
+                return this.datum_db_siteField;
+            }
+            set {
+                this.datum_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint datum_type_code {
+            get {
+                return this.datum_type_codeField;
+            }
+            set {
+                this.datum_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool datum_type_codeSpecified {
+            get {
+                return this.datum_type_codeFieldSpecified;
+            }
+            set {
+                this.datum_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string default_mnemonic {
+            get {
+                return this.default_mnemonicField;
+            }
+            set {
+                this.default_mnemonicField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class ordered_listQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private uint ord_list_db_idField;
+        
+        private bool ord_list_db_idFieldSpecified;
+        
+        private byte[] ord_list_db_siteField;
+        
+        private uint ord_list_idField;
+        
+        private bool ord_list_idFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_db_id {
+            get {
+                return this.ord_list_db_idField;
+            }
+            set {
+                this.ord_list_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_db_idSpecified {
+            get {
+                return this.ord_list_db_idFieldSpecified;
+            }
+            set {
+                this.ord_list_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ord_list_db_site {
+            get {
+                return this.ord_list_db_siteField;
+            }
+            set {
+                this.ord_list_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ord_list_id {
+            get {
+                return this.ord_list_idField;
+            }
+            set {
+                this.ord_list_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ord_list_idSpecified {
+            get {
+                return this.ord_list_idFieldSpecified;
+            }
+            set {
+                this.ord_list_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public partial class sg_typ_hyp_ev_funcQUERYTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private filterTYPE[] filterTYPEField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_org_asiteField;
+        
+        private uint db_idField;
+        
+        private bool db_idFieldSpecified;
+        
+        private byte[] db_siteField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint sg_db_idField;
+        
+        private bool sg_db_idFieldSpecified;
+        
+        private byte[] sg_db_siteField;
+        
+        private uint sg_type_codeField;
+        
+        private bool sg_type_codeFieldSpecified;
+        
+        private uint sgt_hyp_db_idField;
+        
+        private bool sgt_hyp_db_idFieldSpecified;
+        
+        private byte[] sgt_hyp_db_siteField;
+        
+        private uint sgt_hyp_event_idField;
+        
+        private bool sgt_hyp_event_idFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_org_asite {
+            get {
+                return this.by_org_asiteField;
+            }
+            set {
+                this.by_org_asiteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint db_id {
+            get {
+                return this.db_idField;
+            }
+            set {
+                this.db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool db_idSpecified {
+            get {
+                return this.db_idFieldSpecified;
+            }
+            set {
+                this.db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] db_site {
+            get {
+                return this.db_siteField;
+            }
+            set {
+                this.db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_db_id {
+            get {
+                return this.sg_db_idField;
+            }
+            set {
+                this.sg_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_db_idSpecified {
+            get {
+                return this.sg_db_idFieldSpecified;
+            }
+            set {
+                this.sg_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_db_site {
+            get {
+                return this.sg_db_siteField;
+            }
+            set {
+                this.sg_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_type_code {
+            get {
+                return this.sg_type_codeField;
+            }
+            set {
+                this.sg_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_type_codeSpecified {
+            get {
+                return this.sg_type_codeFieldSpecified;
+            }
+            set {
+                this.sg_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sgt_hyp_db_id {
+            get {
+                return this.sgt_hyp_db_idField;
+            }
+            set {
+                this.sgt_hyp_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sgt_hyp_db_idSpecified {
+            get {
+                return this.sgt_hyp_db_idFieldSpecified;
+            }
+            set {
+                this.sgt_hyp_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sgt_hyp_db_site {
+            get {
+                return this.sgt_hyp_db_siteField;
+            }
+            set {
+                this.sgt_hyp_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sgt_hyp_event_id {
+            get {
+                return this.sgt_hyp_event_idField;
+            }
+            set {
+                this.sgt_hyp_event_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sgt_hyp_event_idSpecified {
+            get {
+                return this.sgt_hyp_event_idFieldSpecified;
+            }
+            set {
+                this.sgt_hyp_event_idFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1419 @@
+namespace WindowsApplication2.localhost_java {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="as_rec_as_healthQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public partial class as_rec_as_healthQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint asset_idField;
+        
+        private bool asset_idFieldSpecified;
+        
+        private byte[] asset_org_siteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private byte[] hth_as_org_siteField;
+        
+        private uint hth_asset_idField;
+        
+        private bool hth_asset_idFieldSpecified;
+        
+        private uint hth_by_agent_idField;
+        
+        private bool hth_by_agent_idFieldSpecified;
+        
+        private byte[] hth_by_agent_siteField;
+        
+        private System.DateTime hth_gmt_assessField;
+        
+        private bool hth_gmt_assessFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool asset_idSpecified {
+            get {
+                return this.asset_idFieldSpecified;
+            }
+            set {
+                this.asset_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] hth_as_org_site {
+            get {
+                return this.hth_as_org_siteField;
+            }
+            set {
+                this.hth_as_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint hth_asset_id {
+            get {
+                return this.hth_asset_idField;
+            }
+            set {
+                this.hth_asset_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hth_asset_idSpecified {
+            get {
+                return this.hth_asset_idFieldSpecified;
+            }
+            set {
+                this.hth_asset_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint hth_by_agent_id {
+            get {
+                return this.hth_by_agent_idField;
+            }
+            set {
+                this.hth_by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hth_by_agent_idSpecified {
+            get {
+                return this.hth_by_agent_idFieldSpecified;
+            }
+            set {
+                this.hth_by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] hth_by_agent_site {
+            get {
+                return this.hth_by_agent_siteField;
+            }
+            set {
+                this.hth_by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime hth_gmt_assess {
+            get {
+                return this.hth_gmt_assessField;
+            }
+            set {
+                this.hth_gmt_assessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hth_gmt_assessSpecified {
+            get {
+                return this.hth_gmt_assessFieldSpecified;
+            }
+            set {
+                this.hth_gmt_assessFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="model_rec_blobQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public partial class model_rec_blobQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private string assoc_file_nameField;
+        
+        private uint bd_db_idField;
+        
+        private bool bd_db_idFieldSpecified;
+        
+        private byte[] bd_db_siteField;
+        
+        private uint bd_type_codeField;
+        
+        private bool bd_type_codeFieldSpecified;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private byte[] image_dataField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint model_db_idField;
+        
+        private bool model_db_idFieldSpecified;
+        
+        private byte[] model_db_siteField;
+        
+        private uint model_idField;
+        
+        private bool model_idFieldSpecified;
+        
+        private string nameField;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string assoc_file_name {
+            get {
+                return this.assoc_file_nameField;
+            }
+            set {
+                this.assoc_file_nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_db_id {
+            get {
+                return this.bd_db_idField;
+            }
+            set {
+                this.bd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bd_db_idSpecified {
+            get {
+                return this.bd_db_idFieldSpecified;
+            }
+            set {
+                this.bd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] bd_db_site {
+            get {
+                return this.bd_db_siteField;
+            }
+            set {
+                this.bd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_type_code {
+            get {
+                return this.bd_type_codeField;
+            }
+            set {
+                this.bd_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bd_type_codeSpecified {
+            get {
+                return this.bd_type_codeFieldSpecified;
+            }
+            set {
+                this.bd_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="base64Binary")]
+        public byte[] image_data {
+            get {
+                return this.image_dataField;
+            }
+            set {
+                this.image_dataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_db_id {
+            get {
+                return this.model_db_idField;
+            }
+            set {
+                this.model_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_db_idSpecified {
+            get {
+                return this.model_db_idFieldSpecified;
+            }
+            set {
+                this.model_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] model_db_site {
+            get {
+                return this.model_db_siteField;
+            }
+            set {
+                this.model_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_id {
+            get {
+                return this.model_idField;
+            }
+            set {
+                this.model_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_idSpecified {
+            get {
+                return this.model_idFieldSpecified;
+            }
+            set {
+                this.model_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="sg_rec_sg_eventQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public partial class sg_rec_sg_eventQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private uint ev_db_idField;
+        
+        private bool ev_db_idFieldSpecified;
+        
+        private byte[] ev_db_siteField;
+        
+        private uint ev_sg_idField;
+        
+        private bool ev_sg_idFieldSpecified;
+        
+        private byte[] ev_sg_siteField;
+        
+        private uint event_type_codeField;
+        
+        private bool event_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_event_startField;
+        
+        private bool gmt_event_startFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_db_id {
+            get {
+                return this.ev_db_idField;
+            }
+            set {
+                this.ev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_db_idSpecified {
+            get {
+                return this.ev_db_idFieldSpecified;
+            }
+            set {
+                this.ev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_db_site {
+            get {
+                return this.ev_db_siteField;
+            }
+            set {
+                this.ev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_sg_id {
+            get {
+                return this.ev_sg_idField;
+            }
+            set {
+                this.ev_sg_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_sg_idSpecified {
+            get {
+                return this.ev_sg_idFieldSpecified;
+            }
+            set {
+                this.ev_sg_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_sg_site {
+            get {
+                return this.ev_sg_siteField;
+            }
+            set {
+                this.ev_sg_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint event_type_code {
+            get {
+                return this.event_type_codeField;
+            }
+            set {
+                this.event_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool event_type_codeSpecified {
+            get {
+                return this.event_type_codeFieldSpecified;
+            }
+            set {
+                this.event_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event_start {
+            get {
+                return this.gmt_event_startField;
+            }
+            set {
+                this.gmt_event_startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_event_startSpecified {
+            get {
+                return this.gmt_event_startFieldSpecified;
+            }
+            set {
+                this.gmt_event_startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="sg_rec_sg_healthQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public partial class sg_rec_sg_healthQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_agent_siteField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private System.DateTime gmt_recommendationField;
+        
+        private bool gmt_recommendationFieldSpecified;
+        
+        private uint hth_by_agent_idField;
+        
+        private bool hth_by_agent_idFieldSpecified;
+        
+        private byte[] hth_by_agent_siteField;
+        
+        private System.DateTime hth_gmt_assessField;
+        
+        private bool hth_gmt_assessFieldSpecified;
+        
+        private uint hth_sg_idField;
+        
+        private bool hth_sg_idFieldSpecified;
+        
+        private byte[] hth_sg_siteField;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_agent_site {
+            get {
+                return this.by_agent_siteField;
+            }
+            set {
+                this.by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_recommendation {
+            get {
+                return this.gmt_recommendationField;
+            }
+            set {
+                this.gmt_recommendationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_recommendationSpecified {
+            get {
+                return this.gmt_recommendationFieldSpecified;
+            }
+            set {
+                this.gmt_recommendationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint hth_by_agent_id {
+            get {
+                return this.hth_by_agent_idField;
+            }
+            set {
+                this.hth_by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hth_by_agent_idSpecified {
+            get {
+                return this.hth_by_agent_idFieldSpecified;
+            }
+            set {
+                this.hth_by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] hth_by_agent_site {
+            get {
+                return this.hth_by_agent_siteField;
+            }
+            set {
+                this.hth_by_agent_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime hth_gmt_assess {
+            get {
+                return this.hth_gmt_assessField;
+            }
+            set {
+                this.hth_gmt_assessField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hth_gmt_assessSpecified {
+            get {
+                return this.hth_gmt_assessFieldSpecified;
+            }
+            set {
+                this.hth_gmt_assessFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint hth_sg_id {
+            get {
+                return this.hth_sg_idField;
+            }
+            set {
+                this.hth_sg_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hth_sg_idSpecified {
+            get {
+                return this.hth_sg_idFieldSpecified;
+            }
+            set {
+                this.hth_sg_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] hth_sg_site {
+            get {
+                return this.hth_sg_siteField;
+            }
+            set {
+                this.hth_sg_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+    }
+}

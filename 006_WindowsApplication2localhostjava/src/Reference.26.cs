@@ -1,0 +1,1181 @@
+namespace WindowsApplication2.localhost_java {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="as_prop_ev_ndatQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public class as_prop_ev_ndatQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint as_prop_db_idField;
+        
+        private bool as_prop_db_idFieldSpecified;
+        
+        private byte[] as_prop_db_siteField;
+        
+        private uint as_prop_event_idField;
+        
+        private bool as_prop_event_idFieldSpecified;
+        
+        private float data_valueField;
+        
+        private bool data_valueFieldSpecified;
+        
+        private uint en_db_idField;
+        
+        private bool en_db_idFieldSpecified;
+        
+        private byte[] en_db_siteField;
+        
+        private uint en_type_codeField;
+        
+        private bool en_type_codeFieldSpecified;
+        
+        private uint eu_db_idField;
+        
+        private bool eu_db_idFieldSpecified;
+        
+        private byte[] eu_db_siteField;
+        
+        private uint eu_type_codeField;
+        
+        private bool eu_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_prop_db_id {
+            get {
+                return this.as_prop_db_idField;
+            }
+            set {
+                this.as_prop_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_prop_db_idSpecified {
+            get {
+                return this.as_prop_db_idFieldSpecified;
+            }
+            set {
+                this.as_prop_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] as_prop_db_site {
+            get {
+                return this.as_prop_db_siteField;
+            }
+            set {
+                this.as_prop_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_prop_event_id {
+            get {
+                return this.as_prop_event_idField;
+            }
+            set {
+                this.as_prop_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_prop_event_idSpecified {
+            get {
+                return this.as_prop_event_idFieldSpecified;
+            }
+            set {
+                this.as_prop_event_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float data_value {
+            get {
+                return this.data_valueField;
+            }
+            set {
+                this.data_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool data_valueSpecified {
+            get {
+                return this.data_valueFieldSpecified;
+            }
+            set {
+                this.data_valueFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_db_id {
+            get {
+                return this.en_db_idField;
+            }
+            set {
+                this.en_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_db_idSpecified {
+            get {
+                return this.en_db_idFieldSpecified;
+            }
+            set {
+                this.en_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] en_db_site {
+            get {
+                return this.en_db_siteField;
+            }
+            set {
+                this.en_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_type_code {
+            get {
+                return this.en_type_codeField;
+            }
+            set {
+                this.en_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_type_codeSpecified {
+            get {
+                return this.en_type_codeFieldSpecified;
+            }
+            set {
+                this.en_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_db_idSpecified {
+            get {
+                return this.eu_db_idFieldSpecified;
+            }
+            set {
+                this.eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_type_codeSpecified {
+            get {
+                return this.eu_type_codeFieldSpecified;
+            }
+            set {
+                this.eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="sg_prop_ev_ndatQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public class sg_prop_ev_ndatQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private float data_valueField;
+        
+        private bool data_valueFieldSpecified;
+        
+        private uint en_db_idField;
+        
+        private bool en_db_idFieldSpecified;
+        
+        private byte[] en_db_siteField;
+        
+        private uint en_type_codeField;
+        
+        private bool en_type_codeFieldSpecified;
+        
+        private uint eu_db_idField;
+        
+        private bool eu_db_idFieldSpecified;
+        
+        private byte[] eu_db_siteField;
+        
+        private uint eu_type_codeField;
+        
+        private bool eu_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint sg_prop_db_idField;
+        
+        private bool sg_prop_db_idFieldSpecified;
+        
+        private byte[] sg_prop_db_siteField;
+        
+        private uint sg_prop_event_idField;
+        
+        private bool sg_prop_event_idFieldSpecified;
+        
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float data_value {
+            get {
+                return this.data_valueField;
+            }
+            set {
+                this.data_valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool data_valueSpecified {
+            get {
+                return this.data_valueFieldSpecified;
+            }
+            set {
+                this.data_valueFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_db_id {
+            get {
+                return this.en_db_idField;
+            }
+            set {
+                this.en_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_db_idSpecified {
+            get {
+                return this.en_db_idFieldSpecified;
+            }
+            set {
+                this.en_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] en_db_site {
+            get {
+                return this.en_db_siteField;
+            }
+            set {
+                this.en_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_type_code {
+            get {
+                return this.en_type_codeField;
+            }
+            set {
+                this.en_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_type_codeSpecified {
+            get {
+                return this.en_type_codeFieldSpecified;
+            }
+            set {
+                this.en_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_db_idSpecified {
+            get {
+                return this.eu_db_idFieldSpecified;
+            }
+            set {
+                this.eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_type_codeSpecified {
+            get {
+                return this.eu_type_codeFieldSpecified;
+            }
+            set {
+                this.eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_db_id {
+            get {
+                return this.sg_prop_db_idField;
+            }
+            set {
+                this.sg_prop_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_db_idSpecified {
+            get {
+                return this.sg_prop_db_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_prop_db_site {
+            get {
+                return this.sg_prop_db_siteField;
+            }
+            set {
+                this.sg_prop_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_event_id {
+            get {
+                return this.sg_prop_event_idField;
+            }
+            set {
+                this.sg_prop_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_event_idSpecified {
+            get {
+                return this.sg_prop_event_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_event_idFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="as_prop_ev_linkQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public class as_prop_ev_linkQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint as_prop_db_idField;
+        
+        private bool as_prop_db_idFieldSpecified;
+        
+        private byte[] as_prop_db_siteField;
+        
+        private uint as_prop_event_idField;
+        
+        private bool as_prop_event_idFieldSpecified;
+        
+        private uint caused_db_idField;
+        
+        private bool caused_db_idFieldSpecified;
+        
+        private byte[] caused_db_siteField;
+        
+        private uint caused_event_idField;
+        
+        private bool caused_event_idFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private float likelihood_probField;
+        
+        private bool likelihood_probFieldSpecified;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_prop_db_id {
+            get {
+                return this.as_prop_db_idField;
+            }
+            set {
+                this.as_prop_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_prop_db_idSpecified {
+            get {
+                return this.as_prop_db_idFieldSpecified;
+            }
+            set {
+                this.as_prop_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] as_prop_db_site {
+            get {
+                return this.as_prop_db_siteField;
+            }
+            set {
+                this.as_prop_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint as_prop_event_id {
+            get {
+                return this.as_prop_event_idField;
+            }
+            set {
+                this.as_prop_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool as_prop_event_idSpecified {
+            get {
+                return this.as_prop_event_idFieldSpecified;
+            }
+            set {
+                this.as_prop_event_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint caused_db_id {
+            get {
+                return this.caused_db_idField;
+            }
+            set {
+                this.caused_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool caused_db_idSpecified {
+            get {
+                return this.caused_db_idFieldSpecified;
+            }
+            set {
+                this.caused_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] caused_db_site {
+            get {
+                return this.caused_db_siteField;
+            }
+            set {
+                this.caused_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint caused_event_id {
+            get {
+                return this.caused_event_idField;
+            }
+            set {
+                this.caused_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool caused_event_idSpecified {
+            get {
+                return this.caused_event_idFieldSpecified;
+            }
+            set {
+                this.caused_event_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float likelihood_prob {
+            get {
+                return this.likelihood_probField;
+            }
+            set {
+                this.likelihood_probField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool likelihood_probSpecified {
+            get {
+                return this.likelihood_probFieldSpecified;
+            }
+            set {
+                this.likelihood_probFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="sg_prop_ev_linkQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    public class sg_prop_ev_linkQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint caused_db_idField;
+        
+        private bool caused_db_idFieldSpecified;
+        
+        private byte[] caused_db_siteField;
+        
+        private uint caused_event_idField;
+        
+        private bool caused_event_idFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private float likelihood_probField;
+        
+        private bool likelihood_probFieldSpecified;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint sg_prop_db_idField;
+        
+        private bool sg_prop_db_idFieldSpecified;
+        
+        private byte[] sg_prop_db_siteField;
+        
+        private uint sg_prop_event_idField;
+        
+        private bool sg_prop_event_idFieldSpecified;
+        
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint caused_db_id {
+            get {
+                return this.caused_db_idField;
+            }
+            set {
+                this.caused_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool caused_db_idSpecified {
+            get {
+                return this.caused_db_idFieldSpecified;
+            }
+            set {
+                this.caused_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] caused_db_site {
+            get {
+                return this.caused_db_siteField;
+            }
+            set {
+                this.caused_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint caused_event_id {
+            get {
+                return this.caused_event_idField;
+            }
+            set {
+                this.caused_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool caused_event_idSpecified {
+            get {
+                return this.caused_event_idFieldSpecified;
+            }
+            set {
+                this.caused_event_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float likelihood_prob {
+            get {
+                return this.likelihood_probField;
+            }
+            set {
+                this.likelihood_probField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool likelihood_probSpecified {
+            get {
+                return this.likelihood_probFieldSpecified;
+            }
+            set {
+                this.likelihood_probFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_db_id {
+            get {
+                return this.sg_prop_db_idField;
+            }
+            set {
+                this.sg_prop_db_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_db_idSpecified {
+            get {
+                return this.sg_prop_db_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_db_idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] sg_prop_db_site {
+            get {
+                return this.sg_prop_db_siteField;
+            }
+            set {
+                this.sg_prop_db_siteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint sg_prop_event_id {
+            get {
+                return this.sg_prop_event_idField;
+            }
+            set {
+                this.sg_prop_event_idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sg_prop_event_idSpecified {
+            get {
+                return this.sg_prop_event_idFieldSpecified;
+            }
+            set {
+                this.sg_prop_event_idFieldSpecified = value;
+            }
+        }
+    }
+}

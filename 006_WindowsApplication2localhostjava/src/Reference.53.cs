@@ -1,0 +1,1579 @@
+namespace WindowsApplication2.localhost_java {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="meas_locationQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class meas_locationQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint asset_idField;
+        
+        private bool asset_idFieldSpecified;
+        
+        private byte[] asset_org_siteField;
+        
+        private string barcodeField;
+        
+        private float collect_durationField;
+        
+        private bool collect_durationFieldSpecified;
+        
+        private uint ds_db_idField;
+        
+        private bool ds_db_idFieldSpecified;
+        
+        private byte[] ds_db_siteField;
+        
+        private uint ds_type_codeField;
+        
+        private bool ds_type_codeFieldSpecified;
+        
+        private uint dur_eu_db_idField;
+        
+        private bool dur_eu_db_idFieldSpecified;
+        
+        private byte[] dur_eu_db_siteField;
+        
+        private uint dur_eu_type_codeField;
+        
+        private bool dur_eu_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint int_eu_db_idField;
+        
+        private bool int_eu_db_idFieldSpecified;
+        
+        private byte[] int_eu_db_siteField;
+        
+        private uint int_eu_type_codeField;
+        
+        private bool int_eu_type_codeFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint mc_calc_sizeField;
+        
+        private bool mc_calc_sizeFieldSpecified;
+        
+        private uint mc_db_idField;
+        
+        private bool mc_db_idFieldSpecified;
+        
+        private byte[] mc_db_siteField;
+        
+        private uint mc_type_codeField;
+        
+        private bool mc_type_codeFieldSpecified;
+        
+        private uint meas_loc_idField;
+        
+        private bool meas_loc_idFieldSpecified;
+        
+        private byte[] meas_loc_siteField;
+        
+        private uint mim_loc_seqField;
+        
+        private bool mim_loc_seqFieldSpecified;
+        
+        private string mim_user_prefixField;
+        
+        private uint ml_db_idField;
+        
+        private bool ml_db_idFieldSpecified;
+        
+        private byte[] ml_db_siteField;
+        
+        private uint ml_type_codeField;
+        
+        private bool ml_type_codeFieldSpecified;
+        
+        private charNR1 motion_directionField;
+        
+        private bool motion_directionFieldSpecified;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private charAS1 segment_or_assetField;
+        
+        private bool segment_or_assetFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        private uint ta_db_idField;
+        
+        private bool ta_db_idFieldSpecified;
+        
+        private byte[] ta_db_siteField;
+        
+        private uint ta_orient_degField;
+        
+        private bool ta_orient_degFieldSpecified;
+        
+        private uint ta_type_codeField;
+        
+        private bool ta_type_codeFieldSpecified;
+        
+        private uint tr_db_idField;
+        
+        private bool tr_db_idFieldSpecified;
+        
+        private byte[] tr_db_siteField;
+        
+        private uint tr_type_codeField;
+        
+        private bool tr_type_codeFieldSpecified;
+        
+        private float update_intervalField;
+        
+        private bool update_intervalFieldSpecified;
+        
+        private string user_tag_identField;
+        
+        private string xml_data_typeField;
+        
+        private string xml_pattern_regexField;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool asset_idSpecified {
+            get {
+                return this.asset_idFieldSpecified;
+            }
+            set {
+                this.asset_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string barcode {
+            get {
+                return this.barcodeField;
+            }
+            set {
+                this.barcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float collect_duration {
+            get {
+                return this.collect_durationField;
+            }
+            set {
+                this.collect_durationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool collect_durationSpecified {
+            get {
+                return this.collect_durationFieldSpecified;
+            }
+            set {
+                this.collect_durationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ds_db_id {
+            get {
+                return this.ds_db_idField;
+            }
+            set {
+                this.ds_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ds_db_idSpecified {
+            get {
+                return this.ds_db_idFieldSpecified;
+            }
+            set {
+                this.ds_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ds_db_site {
+            get {
+                return this.ds_db_siteField;
+            }
+            set {
+                this.ds_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ds_type_code {
+            get {
+                return this.ds_type_codeField;
+            }
+            set {
+                this.ds_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ds_type_codeSpecified {
+            get {
+                return this.ds_type_codeFieldSpecified;
+            }
+            set {
+                this.ds_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint dur_eu_db_id {
+            get {
+                return this.dur_eu_db_idField;
+            }
+            set {
+                this.dur_eu_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dur_eu_db_idSpecified {
+            get {
+                return this.dur_eu_db_idFieldSpecified;
+            }
+            set {
+                this.dur_eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] dur_eu_db_site {
+            get {
+                return this.dur_eu_db_siteField;
+            }
+            set {
+                this.dur_eu_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint dur_eu_type_code {
+            get {
+                return this.dur_eu_type_codeField;
+            }
+            set {
+                this.dur_eu_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dur_eu_type_codeSpecified {
+            get {
+                return this.dur_eu_type_codeFieldSpecified;
+            }
+            set {
+                this.dur_eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint int_eu_db_id {
+            get {
+                return this.int_eu_db_idField;
+            }
+            set {
+                this.int_eu_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool int_eu_db_idSpecified {
+            get {
+                return this.int_eu_db_idFieldSpecified;
+            }
+            set {
+                this.int_eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] int_eu_db_site {
+            get {
+                return this.int_eu_db_siteField;
+            }
+            set {
+                this.int_eu_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint int_eu_type_code {
+            get {
+                return this.int_eu_type_codeField;
+            }
+            set {
+                this.int_eu_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool int_eu_type_codeSpecified {
+            get {
+                return this.int_eu_type_codeFieldSpecified;
+            }
+            set {
+                this.int_eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mc_calc_size {
+            get {
+                return this.mc_calc_sizeField;
+            }
+            set {
+                this.mc_calc_sizeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mc_calc_sizeSpecified {
+            get {
+                return this.mc_calc_sizeFieldSpecified;
+            }
+            set {
+                this.mc_calc_sizeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mc_db_id {
+            get {
+                return this.mc_db_idField;
+            }
+            set {
+                this.mc_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mc_db_idSpecified {
+            get {
+                return this.mc_db_idFieldSpecified;
+            }
+            set {
+                this.mc_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] mc_db_site {
+            get {
+                return this.mc_db_siteField;
+            }
+            set {
+                this.mc_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mc_type_code {
+            get {
+                return this.mc_type_codeField;
+            }
+            set {
+                this.mc_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mc_type_codeSpecified {
+            get {
+                return this.mc_type_codeFieldSpecified;
+            }
+            set {
+                this.mc_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool meas_loc_idSpecified {
+            get {
+                return this.meas_loc_idFieldSpecified;
+            }
+            set {
+                this.meas_loc_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mim_loc_seq {
+            get {
+                return this.mim_loc_seqField;
+            }
+            set {
+                this.mim_loc_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mim_loc_seqSpecified {
+            get {
+                return this.mim_loc_seqFieldSpecified;
+            }
+            set {
+                this.mim_loc_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string mim_user_prefix {
+            get {
+                return this.mim_user_prefixField;
+            }
+            set {
+                this.mim_user_prefixField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ml_db_id {
+            get {
+                return this.ml_db_idField;
+            }
+            set {
+                this.ml_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ml_db_idSpecified {
+            get {
+                return this.ml_db_idFieldSpecified;
+            }
+            set {
+                this.ml_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ml_db_site {
+            get {
+                return this.ml_db_siteField;
+            }
+            set {
+                this.ml_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ml_type_code {
+            get {
+                return this.ml_type_codeField;
+            }
+            set {
+                this.ml_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ml_type_codeSpecified {
+            get {
+                return this.ml_type_codeFieldSpecified;
+            }
+            set {
+                this.ml_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charNR1 motion_direction {
+            get {
+                return this.motion_directionField;
+            }
+            set {
+                this.motion_directionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool motion_directionSpecified {
+            get {
+                return this.motion_directionFieldSpecified;
+            }
+            set {
+                this.motion_directionFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public charAS1 segment_or_asset {
+            get {
+                return this.segment_or_assetField;
+            }
+            set {
+                this.segment_or_assetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_or_assetSpecified {
+            get {
+                return this.segment_or_assetFieldSpecified;
+            }
+            set {
+                this.segment_or_assetFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ta_db_id {
+            get {
+                return this.ta_db_idField;
+            }
+            set {
+                this.ta_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ta_db_idSpecified {
+            get {
+                return this.ta_db_idFieldSpecified;
+            }
+            set {
+                this.ta_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ta_db_site {
+            get {
+                return this.ta_db_siteField;
+            }
+            set {
+                this.ta_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ta_orient_deg {
+            get {
+                return this.ta_orient_degField;
+            }
+            set {
+                this.ta_orient_degField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ta_orient_degSpecified {
+            get {
+                return this.ta_orient_degFieldSpecified;
+            }
+            set {
+                this.ta_orient_degFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ta_type_code {
+            get {
+                return this.ta_type_codeField;
+            }
+            set {
+                this.ta_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ta_type_codeSpecified {
+            get {
+                return this.ta_type_codeFieldSpecified;
+            }
+            set {
+                this.ta_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint tr_db_id {
+            get {
+                return this.tr_db_idField;
+            }
+            set {
+                this.tr_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tr_db_idSpecified {
+            get {
+                return this.tr_db_idFieldSpecified;
+            }
+            set {
+                this.tr_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] tr_db_site {
+            get {
+                return this.tr_db_siteField;
+            }
+            set {
+                this.tr_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint tr_type_code {
+            get {
+                return this.tr_type_codeField;
+            }
+            set {
+                this.tr_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tr_type_codeSpecified {
+            get {
+                return this.tr_type_codeFieldSpecified;
+            }
+            set {
+                this.tr_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float update_interval {
+            get {
+                return this.update_intervalField;
+            }
+            set {
+                this.update_intervalField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool update_intervalSpecified {
+            get {
+                return this.update_intervalFieldSpecified;
+            }
+            set {
+                this.update_intervalFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident {
+            get {
+                return this.user_tag_identField;
+            }
+            set {
+                this.user_tag_identField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string xml_data_type {
+            get {
+                return this.xml_data_typeField;
+            }
+            set {
+                this.xml_data_typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string xml_pattern_regex {
+            get {
+                return this.xml_pattern_regexField;
+            }
+            set {
+                this.xml_pattern_regexField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="tr_axis_dir_typeQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class tr_axis_dir_typeQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint ta_db_idField;
+        
+        private bool ta_db_idFieldSpecified;
+        
+        private byte[] ta_db_siteField;
+        
+        private uint ta_type_codeField;
+        
+        private bool ta_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ta_db_id {
+            get {
+                return this.ta_db_idField;
+            }
+            set {
+                this.ta_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ta_db_idSpecified {
+            get {
+                return this.ta_db_idFieldSpecified;
+            }
+            set {
+                this.ta_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ta_db_site {
+            get {
+                return this.ta_db_siteField;
+            }
+            set {
+                this.ta_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ta_type_code {
+            get {
+                return this.ta_type_codeField;
+            }
+            set {
+                this.ta_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ta_type_codeSpecified {
+            get {
+                return this.ta_type_codeFieldSpecified;
+            }
+            set {
+                this.ta_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="trans_typeQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class trans_typeQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint tr_db_idField;
+        
+        private bool tr_db_idFieldSpecified;
+        
+        private byte[] tr_db_siteField;
+        
+        private string tr_type_abbrevField;
+        
+        private uint tr_type_codeField;
+        
+        private bool tr_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint tr_db_id {
+            get {
+                return this.tr_db_idField;
+            }
+            set {
+                this.tr_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tr_db_idSpecified {
+            get {
+                return this.tr_db_idFieldSpecified;
+            }
+            set {
+                this.tr_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] tr_db_site {
+            get {
+                return this.tr_db_siteField;
+            }
+            set {
+                this.tr_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string tr_type_abbrev {
+            get {
+                return this.tr_type_abbrevField;
+            }
+            set {
+                this.tr_type_abbrevField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint tr_type_code {
+            get {
+                return this.tr_type_codeField;
+            }
+            set {
+                this.tr_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tr_type_codeSpecified {
+            get {
+                return this.tr_type_codeFieldSpecified;
+            }
+            set {
+                this.tr_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="data_source_typeQUERYTYPE", Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class data_source_typeQUERYTYPE1 {
+        
+        private headerLcinfo1 lcinfoField;
+        
+        private filterTYPE1[] filterTYPEField;
+        
+        private uint ds_db_idField;
+        
+        private bool ds_db_idFieldSpecified;
+        
+        private byte[] ds_db_siteField;
+        
+        private uint ds_type_codeField;
+        
+        private bool ds_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ds_db_id {
+            get {
+                return this.ds_db_idField;
+            }
+            set {
+                this.ds_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ds_db_idSpecified {
+            get {
+                return this.ds_db_idFieldSpecified;
+            }
+            set {
+                this.ds_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ds_db_site {
+            get {
+                return this.ds_db_siteField;
+            }
+            set {
+                this.ds_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ds_type_code {
+            get {
+                return this.ds_type_codeField;
+            }
+            set {
+                this.ds_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ds_type_codeSpecified {
+            get {
+                return this.ds_type_codeFieldSpecified;
+            }
+            set {
+                this.ds_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+}

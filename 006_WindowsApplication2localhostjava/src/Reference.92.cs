@@ -1,0 +1,1585 @@
+namespace WindowsApplication2.localhost_java {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class sg_event_num_dataTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private float data_valueField;
+        
+        private bool data_valueFieldSpecified;
+        
+        private uint en_db_idField;
+        
+        private bool en_db_idFieldSpecified;
+        
+        private byte[] en_db_siteField;
+        
+        private uint en_type_codeField;
+        
+        private bool en_type_codeFieldSpecified;
+        
+        private uint eu_db_idField;
+        
+        private bool eu_db_idFieldSpecified;
+        
+        private byte[] eu_db_siteField;
+        
+        private uint eu_type_codeField;
+        
+        private bool eu_type_codeFieldSpecified;
+        
+        private uint ev_db_idField;
+        
+        private bool ev_db_idFieldSpecified;
+        
+        private byte[] ev_db_siteField;
+        
+        private uint event_type_codeField;
+        
+        private bool event_type_codeFieldSpecified;
+        
+        private System.DateTime gmt_event_startField;
+        
+        private bool gmt_event_startFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private uint segment_idField;
+        
+        private bool segment_idFieldSpecified;
+        
+        private byte[] segment_siteField;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public float data_value {
+            get {
+                return this.data_valueField;
+            }
+            set {
+                this.data_valueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool data_valueSpecified {
+            get {
+                return this.data_valueFieldSpecified;
+            }
+            set {
+                this.data_valueFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_db_id {
+            get {
+                return this.en_db_idField;
+            }
+            set {
+                this.en_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_db_idSpecified {
+            get {
+                return this.en_db_idFieldSpecified;
+            }
+            set {
+                this.en_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] en_db_site {
+            get {
+                return this.en_db_siteField;
+            }
+            set {
+                this.en_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint en_type_code {
+            get {
+                return this.en_type_codeField;
+            }
+            set {
+                this.en_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool en_type_codeSpecified {
+            get {
+                return this.en_type_codeFieldSpecified;
+            }
+            set {
+                this.en_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_db_idSpecified {
+            get {
+                return this.eu_db_idFieldSpecified;
+            }
+            set {
+                this.eu_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_type_codeSpecified {
+            get {
+                return this.eu_type_codeFieldSpecified;
+            }
+            set {
+                this.eu_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_db_id {
+            get {
+                return this.ev_db_idField;
+            }
+            set {
+                this.ev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_db_idSpecified {
+            get {
+                return this.ev_db_idFieldSpecified;
+            }
+            set {
+                this.ev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_db_site {
+            get {
+                return this.ev_db_siteField;
+            }
+            set {
+                this.ev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint event_type_code {
+            get {
+                return this.event_type_codeField;
+            }
+            set {
+                this.event_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool event_type_codeSpecified {
+            get {
+                return this.event_type_codeFieldSpecified;
+            }
+            set {
+                this.event_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event_start {
+            get {
+                return this.gmt_event_startField;
+            }
+            set {
+                this.gmt_event_startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_event_startSpecified {
+            get {
+                return this.gmt_event_startFieldSpecified;
+            }
+            set {
+                this.gmt_event_startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint segment_id {
+            get {
+                return this.segment_idField;
+            }
+            set {
+                this.segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segment_idSpecified {
+            get {
+                return this.segment_idFieldSpecified;
+            }
+            set {
+                this.segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] segment_site {
+            get {
+                return this.segment_siteField;
+            }
+            set {
+                this.segment_siteField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class as_ev_as_func_linkTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint asset_idField;
+        
+        private bool asset_idFieldSpecified;
+        
+        private byte[] asset_org_siteField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_org_asiteField;
+        
+        private uint db_idField;
+        
+        private bool db_idFieldSpecified;
+        
+        private byte[] db_siteField;
+        
+        private uint ev_db_idField;
+        
+        private bool ev_db_idFieldSpecified;
+        
+        private byte[] ev_db_siteField;
+        
+        private uint event_type_codeField;
+        
+        private bool event_type_codeFieldSpecified;
+        
+        private uint fc_as_idField;
+        
+        private bool fc_as_idFieldSpecified;
+        
+        private byte[] fc_as_org_siteField;
+        
+        private System.DateTime gmt_event_startField;
+        
+        private bool gmt_event_startFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint asset_id {
+            get {
+                return this.asset_idField;
+            }
+            set {
+                this.asset_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool asset_idSpecified {
+            get {
+                return this.asset_idFieldSpecified;
+            }
+            set {
+                this.asset_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] asset_org_site {
+            get {
+                return this.asset_org_siteField;
+            }
+            set {
+                this.asset_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_org_asite {
+            get {
+                return this.by_org_asiteField;
+            }
+            set {
+                this.by_org_asiteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint db_id {
+            get {
+                return this.db_idField;
+            }
+            set {
+                this.db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool db_idSpecified {
+            get {
+                return this.db_idFieldSpecified;
+            }
+            set {
+                this.db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] db_site {
+            get {
+                return this.db_siteField;
+            }
+            set {
+                this.db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_db_id {
+            get {
+                return this.ev_db_idField;
+            }
+            set {
+                this.ev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_db_idSpecified {
+            get {
+                return this.ev_db_idFieldSpecified;
+            }
+            set {
+                this.ev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_db_site {
+            get {
+                return this.ev_db_siteField;
+            }
+            set {
+                this.ev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint event_type_code {
+            get {
+                return this.event_type_codeField;
+            }
+            set {
+                this.event_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool event_type_codeSpecified {
+            get {
+                return this.event_type_codeFieldSpecified;
+            }
+            set {
+                this.event_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint fc_as_id {
+            get {
+                return this.fc_as_idField;
+            }
+            set {
+                this.fc_as_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fc_as_idSpecified {
+            get {
+                return this.fc_as_idFieldSpecified;
+            }
+            set {
+                this.fc_as_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] fc_as_org_site {
+            get {
+                return this.fc_as_org_siteField;
+            }
+            set {
+                this.fc_as_org_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event_start {
+            get {
+                return this.gmt_event_startField;
+            }
+            set {
+                this.gmt_event_startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_event_startSpecified {
+            get {
+                return this.gmt_event_startFieldSpecified;
+            }
+            set {
+                this.gmt_event_startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class sg_ev_sg_func_linkTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_org_asiteField;
+        
+        private uint ev_db_idField;
+        
+        private bool ev_db_idFieldSpecified;
+        
+        private byte[] ev_db_siteField;
+        
+        private uint ev_segment_idField;
+        
+        private bool ev_segment_idFieldSpecified;
+        
+        private byte[] ev_segment_siteField;
+        
+        private uint event_type_codeField;
+        
+        private bool event_type_codeFieldSpecified;
+        
+        private uint fn_db_idField;
+        
+        private bool fn_db_idFieldSpecified;
+        
+        private byte[] fn_db_siteField;
+        
+        private uint fn_segment_idField;
+        
+        private bool fn_segment_idFieldSpecified;
+        
+        private byte[] fn_segment_siteField;
+        
+        private System.DateTime gmt_event_startField;
+        
+        private bool gmt_event_startFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private string nameField;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_org_asite {
+            get {
+                return this.by_org_asiteField;
+            }
+            set {
+                this.by_org_asiteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_db_id {
+            get {
+                return this.ev_db_idField;
+            }
+            set {
+                this.ev_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_db_idSpecified {
+            get {
+                return this.ev_db_idFieldSpecified;
+            }
+            set {
+                this.ev_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_db_site {
+            get {
+                return this.ev_db_siteField;
+            }
+            set {
+                this.ev_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ev_segment_id {
+            get {
+                return this.ev_segment_idField;
+            }
+            set {
+                this.ev_segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ev_segment_idSpecified {
+            get {
+                return this.ev_segment_idFieldSpecified;
+            }
+            set {
+                this.ev_segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] ev_segment_site {
+            get {
+                return this.ev_segment_siteField;
+            }
+            set {
+                this.ev_segment_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint event_type_code {
+            get {
+                return this.event_type_codeField;
+            }
+            set {
+                this.event_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool event_type_codeSpecified {
+            get {
+                return this.event_type_codeFieldSpecified;
+            }
+            set {
+                this.event_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint fn_db_id {
+            get {
+                return this.fn_db_idField;
+            }
+            set {
+                this.fn_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fn_db_idSpecified {
+            get {
+                return this.fn_db_idFieldSpecified;
+            }
+            set {
+                this.fn_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] fn_db_site {
+            get {
+                return this.fn_db_siteField;
+            }
+            set {
+                this.fn_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint fn_segment_id {
+            get {
+                return this.fn_segment_idField;
+            }
+            set {
+                this.fn_segment_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool fn_segment_idSpecified {
+            get {
+                return this.fn_segment_idFieldSpecified;
+            }
+            set {
+                this.fn_segment_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] fn_segment_site {
+            get {
+                return this.fn_segment_siteField;
+            }
+            set {
+                this.fn_segment_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_event_start {
+            get {
+                return this.gmt_event_startField;
+            }
+            set {
+                this.gmt_event_startField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_event_startSpecified {
+            get {
+                return this.gmt_event_startFieldSpecified;
+            }
+            set {
+                this.gmt_event_startFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
+    public class model_functionTYPE {
+        
+        private headerLcinfo lcinfoField;
+        
+        private uint by_agent_idField;
+        
+        private bool by_agent_idFieldSpecified;
+        
+        private byte[] by_org_asiteField;
+        
+        private ushort cr_loc_hr_deltaField;
+        
+        private bool cr_loc_hr_deltaFieldSpecified;
+        
+        private ushort cr_loc_min_deltaField;
+        
+        private bool cr_loc_min_deltaFieldSpecified;
+        
+        private uint db_idField;
+        
+        private bool db_idFieldSpecified;
+        
+        private byte[] db_siteField;
+        
+        private System.DateTime gmt_createdField;
+        
+        private bool gmt_createdFieldSpecified;
+        
+        private System.DateTime gmt_last_updatedField;
+        
+        private bool gmt_last_updatedFieldSpecified;
+        
+        private uint last_upd_db_idField;
+        
+        private bool last_upd_db_idFieldSpecified;
+        
+        private byte[] last_upd_db_siteField;
+        
+        private uint model_db_idField;
+        
+        private bool model_db_idFieldSpecified;
+        
+        private byte[] model_db_siteField;
+        
+        private uint model_idField;
+        
+        private bool model_idFieldSpecified;
+        
+        private string nameField;
+        
+        private uint ordering_seqField;
+        
+        private bool ordering_seqFieldSpecified;
+        
+        private ushort rstat_type_codeField;
+        
+        private bool rstat_type_codeFieldSpecified;
+        
+        private string user_tag_idField;
+        
+        /// <remarks/>
+        public headerLcinfo lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint by_agent_id {
+            get {
+                return this.by_agent_idField;
+            }
+            set {
+                this.by_agent_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool by_agent_idSpecified {
+            get {
+                return this.by_agent_idFieldSpecified;
+            }
+            set {
+                this.by_agent_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] by_org_asite {
+            get {
+                return this.by_org_asiteField;
+            }
+            set {
+                this.by_org_asiteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort cr_loc_hr_delta {
+            get {
+                return this.cr_loc_hr_deltaField;
+            }
+            set {
+                this.cr_loc_hr_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cr_loc_hr_deltaSpecified {
+            get {
+                return this.cr_loc_hr_deltaFieldSpecified;
+            }
+            set {
+                this.cr_loc_hr_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort cr_loc_min_delta {
+            get {
+                return this.cr_loc_min_deltaField;
+            }
+            set {
+                this.cr_loc_min_deltaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cr_loc_min_deltaSpecified {
+            get {
+                return this.cr_loc_min_deltaFieldSpecified;
+            }
+            set {
+                this.cr_loc_min_deltaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint db_id {
+            get {
+                return this.db_idField;
+            }
+            set {
+                this.db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool db_idSpecified {
+            get {
+                return this.db_idFieldSpecified;
+            }
+            set {
+                this.db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] db_site {
+            get {
+                return this.db_siteField;
+            }
+            set {
+                this.db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_created {
+            get {
+                return this.gmt_createdField;
+            }
+            set {
+                this.gmt_createdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_createdSpecified {
+            get {
+                return this.gmt_createdFieldSpecified;
+            }
+            set {
+                this.gmt_createdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_db_id {
+            get {
+                return this.model_db_idField;
+            }
+            set {
+                this.model_db_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_db_idSpecified {
+            get {
+                return this.model_db_idFieldSpecified;
+            }
+            set {
+                this.model_db_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] model_db_site {
+            get {
+                return this.model_db_siteField;
+            }
+            set {
+                this.model_db_siteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint model_id {
+            get {
+                return this.model_idField;
+            }
+            set {
+                this.model_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool model_idSpecified {
+            get {
+                return this.model_idFieldSpecified;
+            }
+            set {
+                this.model_idFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_id {
+            get {
+                return this.user_tag_idField;
+            }
+            set {
+                this.user_tag_idField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1236 @@
+namespace WindowsApplication2.localhost_java {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "geo_positionQUERYTYPE", Namespace = "http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class geo_positionQUERYTYPE1 {
+
+        private headerLcinfo1 lcinfoField;
+
+        private filterTYPE1[] filterTYPEField;
+
+        private string descriptionField;
+
+        private uint geo_db_idField;
+
+        private bool geo_db_idFieldSpecified;
+
+        private byte[] geo_db_siteField;
+
+        private uint geo_position_idField;
+
+        private bool geo_position_idFieldSpecified;
+
+        private System.DateTime gmt_last_updatedField;
+
+        private bool gmt_last_updatedFieldSpecified;
+
+        private uint last_upd_db_idField;
+
+        private bool last_upd_db_idFieldSpecified;
+
+        private byte[] last_upd_db_siteField;
+
+        private string nameField;
+
+        private ushort rstat_type_codeField;
+
+        private bool rstat_type_codeFieldSpecified;
+
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint geo_db_id {
+            get {
+                return this.geo_db_idField;
+            }
+            set {
+                this.geo_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool geo_db_idSpecified {
+            get {
+                return this.geo_db_idFieldSpecified;
+            }
+            set {
+                this.geo_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] geo_db_site {
+            get {
+                return this.geo_db_siteField;
+            }
+            set {
+                this.geo_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint geo_position_id {
+            get {
+                return this.geo_position_idField;
+            }
+            set {
+                this.geo_position_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool geo_position_idSpecified {
+            get {
+                return this.geo_position_idFieldSpecified;
+            }
+            set {
+                this.geo_position_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "meas_loc_blob_dataQUERYTYPE", Namespace = "http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class meas_loc_blob_dataQUERYTYPE1 {
+
+        private headerLcinfo1 lcinfoField;
+
+        private filterTYPE1[] filterTYPEField;
+
+        private string assoc_file_nameField;
+
+        private uint bd_db_idField;
+
+        private bool bd_db_idFieldSpecified;
+
+        private byte[] bd_db_siteField;
+
+        private uint bd_type_codeField;
+
+        private bool bd_type_codeFieldSpecified;
+
+        private uint blc_type_codeField;
+
+        private bool blc_type_codeFieldSpecified;
+
+        private uint blct_db_idField;
+
+        private bool blct_db_idFieldSpecified;
+
+        private byte[] blct_db_siteField;
+
+        private System.DateTime gmt_last_updatedField;
+
+        private bool gmt_last_updatedFieldSpecified;
+
+        private byte[] image_dataField;
+
+        private uint last_upd_db_idField;
+
+        private bool last_upd_db_idFieldSpecified;
+
+        private byte[] last_upd_db_siteField;
+
+        private uint meas_loc_idField;
+
+        private bool meas_loc_idFieldSpecified;
+
+        private byte[] meas_loc_siteField;
+
+        private string nameField;
+
+        private uint ordering_seqField;
+
+        private bool ordering_seqFieldSpecified;
+
+        private ushort rstat_type_codeField;
+
+        private bool rstat_type_codeFieldSpecified;
+
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string assoc_file_name {
+            get {
+                return this.assoc_file_nameField;
+            }
+            set {
+                this.assoc_file_nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_db_id {
+            get {
+                return this.bd_db_idField;
+            }
+            set {
+                this.bd_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bd_db_idSpecified {
+            get {
+                return this.bd_db_idFieldSpecified;
+            }
+            set {
+                this.bd_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] bd_db_site {
+            get {
+                return this.bd_db_siteField;
+            }
+            set {
+                this.bd_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint bd_type_code {
+            get {
+                return this.bd_type_codeField;
+            }
+            set {
+                this.bd_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool bd_type_codeSpecified {
+            get {
+                return this.bd_type_codeFieldSpecified;
+            }
+            set {
+                this.bd_type_codeFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blc_type_code {
+            get {
+                return this.blc_type_codeField;
+            }
+            set {
+                this.blc_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool blc_type_codeSpecified {
+            get {
+                return this.blc_type_codeFieldSpecified;
+            }
+            set {
+                this.blc_type_codeFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint blct_db_id {
+            get {
+                return this.blct_db_idField;
+            }
+            set {
+                this.blct_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool blct_db_idSpecified {
+            get {
+                return this.blct_db_idFieldSpecified;
+            }
+            set {
+                this.blct_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] blct_db_site {
+            get {
+                return this.blct_db_siteField;
+            }
+            set {
+                this.blct_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "base64Binary")]
+        public byte[] image_data {
+            get {
+                return this.image_dataField;
+            }
+            set {
+                this.image_dataField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool meas_loc_idSpecified {
+            get {
+                return this.meas_loc_idFieldSpecified;
+            }
+            set {
+                this.meas_loc_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint ordering_seq {
+            get {
+                return this.ordering_seqField;
+            }
+            set {
+                this.ordering_seqField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ordering_seqSpecified {
+            get {
+                return this.ordering_seqFieldSpecified;
+            }
+            set {
+                this.ordering_seqFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "meas_loc_chr_dataQUERYTYPE", Namespace = "http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class meas_loc_chr_dataQUERYTYPE1 {
+
+        private headerLcinfo1 lcinfoField;
+
+        private filterTYPE1[] filterTYPEField;
+
+        private string data_valueField;
+
+        private uint eu_db_idField;
+
+        private bool eu_db_idFieldSpecified;
+
+        private byte[] eu_db_siteField;
+
+        private uint eu_type_codeField;
+
+        private bool eu_type_codeFieldSpecified;
+
+        private System.DateTime gmt_last_updatedField;
+
+        private bool gmt_last_updatedFieldSpecified;
+
+        private uint last_upd_db_idField;
+
+        private bool last_upd_db_idFieldSpecified;
+
+        private byte[] last_upd_db_siteField;
+
+        private uint meas_loc_idField;
+
+        private bool meas_loc_idFieldSpecified;
+
+        private byte[] meas_loc_siteField;
+
+        private uint mlc_db_idField;
+
+        private bool mlc_db_idFieldSpecified;
+
+        private byte[] mlc_db_siteField;
+
+        private uint mlc_type_codeField;
+
+        private bool mlc_type_codeFieldSpecified;
+
+        private string nameField;
+
+        private ushort rstat_type_codeField;
+
+        private bool rstat_type_codeFieldSpecified;
+
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string data_value {
+            get {
+                return this.data_valueField;
+            }
+            set {
+                this.data_valueField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_db_idSpecified {
+            get {
+                return this.eu_db_idFieldSpecified;
+            }
+            set {
+                this.eu_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_type_codeSpecified {
+            get {
+                return this.eu_type_codeFieldSpecified;
+            }
+            set {
+                this.eu_type_codeFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool meas_loc_idSpecified {
+            get {
+                return this.meas_loc_idFieldSpecified;
+            }
+            set {
+                this.meas_loc_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mlc_db_id {
+            get {
+                return this.mlc_db_idField;
+            }
+            set {
+                this.mlc_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mlc_db_idSpecified {
+            get {
+                return this.mlc_db_idFieldSpecified;
+            }
+            set {
+                this.mlc_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] mlc_db_site {
+            get {
+                return this.mlc_db_siteField;
+            }
+            set {
+                this.mlc_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mlc_type_code {
+            get {
+                return this.mlc_type_codeField;
+            }
+            set {
+                this.mlc_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mlc_type_codeSpecified {
+            get {
+                return this.mlc_type_codeFieldSpecified;
+            }
+            set {
+                this.mlc_type_codeFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "meas_loc_num_dataQUERYTYPE", Namespace = "http://www.mimosa.org/TechCDEV3-1/write")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class meas_loc_num_dataQUERYTYPE1 {
+
+        private headerLcinfo1 lcinfoField;
+
+        private filterTYPE1[] filterTYPEField;
+
+        private double data_valueField;
+
+        private bool data_valueFieldSpecified;
+
+        private uint eu_db_idField;
+
+        private bool eu_db_idFieldSpecified;
+
+        private byte[] eu_db_siteField;
+
+        private uint eu_type_codeField;
+
+        private bool eu_type_codeFieldSpecified;
+
+        private System.DateTime gmt_last_updatedField;
+
+        private bool gmt_last_updatedFieldSpecified;
+
+        private uint last_upd_db_idField;
+
+        private bool last_upd_db_idFieldSpecified;
+
+        private byte[] last_upd_db_siteField;
+
+        private uint meas_loc_idField;
+
+        private bool meas_loc_idFieldSpecified;
+
+        private byte[] meas_loc_siteField;
+
+        private uint mln_db_idField;
+
+        private bool mln_db_idFieldSpecified;
+
+        private byte[] mln_db_siteField;
+
+        private uint mln_type_codeField;
+
+        private bool mln_type_codeFieldSpecified;
+
+        private string nameField;
+
+        private ushort rstat_type_codeField;
+
+        private bool rstat_type_codeFieldSpecified;
+
+        /// <remarks/>
+        public headerLcinfo1 lcinfo {
+            get {
+                return this.lcinfoField;
+            }
+            set {
+                this.lcinfoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("filterTYPE")]
+        public filterTYPE1[] filterTYPE {
+            get {
+                return this.filterTYPEField;
+            }
+            set {
+                this.filterTYPEField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double data_value {
+            get {
+                return this.data_valueField;
+            }
+            set {
+                this.data_valueField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool data_valueSpecified {
+            get {
+                return this.data_valueFieldSpecified;
+            }
+            set {
+                this.data_valueFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_db_id {
+            get {
+                return this.eu_db_idField;
+            }
+            set {
+                this.eu_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_db_idSpecified {
+            get {
+                return this.eu_db_idFieldSpecified;
+            }
+            set {
+                this.eu_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] eu_db_site {
+            get {
+                return this.eu_db_siteField;
+            }
+            set {
+                this.eu_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint eu_type_code {
+            get {
+                return this.eu_type_codeField;
+            }
+            set {
+                this.eu_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eu_type_codeSpecified {
+            get {
+                return this.eu_type_codeFieldSpecified;
+            }
+            set {
+                this.eu_type_codeFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated {
+            get {
+                return this.gmt_last_updatedField;
+            }
+            set {
+                this.gmt_last_updatedField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified {
+            get {
+                return this.gmt_last_updatedFieldSpecified;
+            }
+            set {
+                this.gmt_last_updatedFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id {
+            get {
+                return this.last_upd_db_idField;
+            }
+            set {
+                this.last_upd_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified {
+            get {
+                return this.last_upd_db_idFieldSpecified;
+            }
+            set {
+                this.last_upd_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] last_upd_db_site {
+            get {
+                return this.last_upd_db_siteField;
+            }
+            set {
+                this.last_upd_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meas_loc_id {
+            get {
+                return this.meas_loc_idField;
+            }
+            set {
+                this.meas_loc_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool meas_loc_idSpecified {
+            get {
+                return this.meas_loc_idFieldSpecified;
+            }
+            set {
+                this.meas_loc_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] meas_loc_site {
+            get {
+                return this.meas_loc_siteField;
+            }
+            set {
+                this.meas_loc_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mln_db_id {
+            get {
+                return this.mln_db_idField;
+            }
+            set {
+                this.mln_db_idField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mln_db_idSpecified {
+            get {
+                return this.mln_db_idFieldSpecified;
+            }
+            set {
+                this.mln_db_idFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "hexBinary")]
+        public byte[] mln_db_site {
+            get {
+                return this.mln_db_siteField;
+            }
+            set {
+                this.mln_db_siteField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mln_type_code {
+            get {
+                return this.mln_type_codeField;
+            }
+            set {
+                this.mln_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mln_type_codeSpecified {
+            get {
+                return this.mln_type_codeFieldSpecified;
+            }
+            set {
+                this.mln_type_codeFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code {
+            get {
+                return this.rstat_type_codeField;
+            }
+            set {
+                this.rstat_type_codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified {
+            get {
+                return this.rstat_type_codeFieldSpecified;
+            }
+            set {
+                this.rstat_type_codeFieldSpecified = value;
+            }
+        }
+    }    
+}
