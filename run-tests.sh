@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds both programs and the tests, starts the web services host, runs every test under Mono
+# (in a virtual display, for the tests that open the viewer's form) and stops the host again.
+set -e
+root=$(cd "$(dirname "$0")" && pwd)
+cd "$root"
+dotnet build tests/tests.csproj -nologo -v q
+export HOST_DIR=${HOST_DIR:-/tmp/mimosa-host-tests}
+./start-host.sh
+trap 'kill $(cat "$HOST_DIR/pids") 2>/dev/null || true' EXIT
+packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
+MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
+  tests/bin/Debug/net48/tests.dll "$@"
