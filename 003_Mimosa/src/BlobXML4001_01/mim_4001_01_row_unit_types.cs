@@ -343,6 +343,7 @@ namespace Mimosa.BlobXML4001_01
     /// <summary>
     /// Member names are the wire values; renaming a member changes the XML.
     /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_4001_01")]
     public enum charAS {
         
         A,
@@ -353,6 +354,7 @@ namespace Mimosa.BlobXML4001_01
     /// <summary>
     /// Member names are the wire values; renaming a member changes the XML.
     /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_4001_01")]
     public enum charNR {
         
         N,

@@ -2,8 +2,7 @@ namespace Mimosa.RegXML5027_02 {
     using System.Xml.Serialization;
 
     /// <summary>
-    /// Blob data reply. status, param and row are referenced but not declared among the types in
-    /// this namespace file set.
+    /// Blob data reply: the request's header and param, the status, then the rows.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_5027_02")]
     [System.Xml.Serialization.XmlRootAttribute("query_sg_blob_data_ack", Namespace="http://www.mimosa.org/TechXMLV3-1/mim_5027_02", IsNullable=false)]

@@ -2,8 +2,7 @@ namespace Mimosa.RegXML5027_02 {
     using System.Xml.Serialization;
 
     /// <summary>
-    /// Request for a segment's stored binary data. It uses param, and param is not declared among
-    /// the types in this namespace file set.
+    /// Request for a segment's stored binary data, filtered by param.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_5027_02")]
     [System.Xml.Serialization.XmlRootAttribute("query_sg_blob_data_req", Namespace="http://www.mimosa.org/TechXMLV3-1/mim_5027_02", IsNullable=false)]

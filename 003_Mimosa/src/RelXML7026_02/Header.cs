@@ -19,7 +19,7 @@ namespace Mimosa.RelXML7026_02
 	
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02")]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02", IsNullable=false)]
-	public class param
+	public partial class param
 	{
 		
 		/// <summary>
@@ -90,7 +90,7 @@ namespace Mimosa.RelXML7026_02
 	/// </summary>
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02")]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02", IsNullable=false)]
-	public class row
+	public partial class row
 	{
 		
 		public asset_healthTYPE asset_health;
@@ -326,7 +326,7 @@ namespace Mimosa.RelXML7026_02
 	/// </summary>
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02")]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02", IsNullable=false)]
-	public class status
+	public partial class status
 	{
 		
 		public lcinfo lcinfo;

@@ -270,85 +270,26 @@ namespace Mimosa.RelXML7026_02 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02")]
-    [System.Xml.Serialization.XmlRootAttribute("row", Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02", IsNullable=false)]
     public partial class row {
-        
-        [System.Xml.Serialization.XmlElementAttribute("agent_type")]
-        public agent_typeTYPE[] agent_type;
-        
-        [System.Xml.Serialization.XmlElementAttribute("health_level_type")]
-        public health_level_typeTYPE[] health_level_type;
-        
-        public change_patt_typeTYPE change_patt_type;
-        
-        public data_qual_typeTYPE data_qual_type;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02")]
-    [System.Xml.Serialization.XmlRootAttribute("status", Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02", IsNullable=false)]
     public partial class status {
-        
-        public lcinfo lcinfo;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool success;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string message_code;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string message_text;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public uint row_count;
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool row_countSpecified;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02")]
-    [System.Xml.Serialization.XmlRootAttribute("param", Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7026_02", IsNullable=false)]
     public partial class param {
-        
-        public lcinfo lcinfo;
         
         [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
         public byte[] segment_site;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public uint segment_id;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
-        public byte[] ev_db_site;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public uint ev_db_id;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public uint event_type_code;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public System.DateTime gmt_event_start;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public uint last_n_data;
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool last_n_dataSpecified;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool count_only;
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool count_onlySpecified;
     }
 }

@@ -72,7 +72,7 @@ namespace Mimosa.WorkXML8005_02
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02", IsNullable=false)]
-    public class param {
+    public partial class param {
         
         public lcinfo lcinfo;
         
@@ -107,7 +107,7 @@ namespace Mimosa.WorkXML8005_02
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02", IsNullable=false)]
-    public class query_sol_for_wr_ack {
+    public partial class query_sol_for_wr_ack {
         
         public header header;
         

@@ -143,28 +143,10 @@ namespace Mimosa.WorkXML8005_02
         public bool row_countSpecified;
     }
 
-    [XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02")]
-    public class query_sol_for_wr_ack {
-
-        public header header;
-
-        public param param;
-
-        public status status;
-
-        /// <summary>
-        /// Rows are written as repeated sibling row elements with no wrapping element. A null array
-        /// writes none.
-        /// </summary>
-        [XmlElementAttribute("row")]
-        public row[] row;
+    public partial class query_sol_for_wr_ack {
     }
 
-    [XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02", IsNullable=false)]
-    [XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02")]
-    public class param {
-        public lcinfo lcinfo;
+    public partial class param {
         [XmlAttributeAttribute(DataType="hexBinary")]
         public byte[] work_req_db_site;
         [XmlAttributeAttribute()]
@@ -177,14 +159,6 @@ namespace Mimosa.WorkXML8005_02
         public uint work_req_id;
         [XmlIgnoreAttribute()]
         public bool work_req_idSpecified;
-        /// <summary>
-        /// count_only is omitted unless count_onlySpecified is true. Leaving the flag false is not
-        /// the same as sending false.
-        /// </summary>
-        [XmlAttributeAttribute()]
-        public bool count_only;
-        [XmlIgnoreAttribute()]
-        public bool count_onlySpecified;
     }
 
     [XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8005_02", IsNullable=false)]

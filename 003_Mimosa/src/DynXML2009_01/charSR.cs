@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Mimosa.DynXML2009_01
+{
+    /// <summary>
+    /// XmlSerializer writes these members by their names, S and R.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mimosa.org/TechXMLV3-1/mim_2009_01")]
+    public enum charSR
+    {
+
+        S,
+
+        R,
+    }
+}

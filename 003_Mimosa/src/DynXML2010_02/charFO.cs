@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Mimosa.DynXML2010_02
+{
+    /// <summary>
+    /// XmlSerializer writes these members by their names, F and O.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mimosa.org/TechXMLV3-1/mim_2010_02")]
+    public enum charFO
+    {
+
+        F,
+
+        O,
+    }
+}

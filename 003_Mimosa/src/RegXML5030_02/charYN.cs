@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Mimosa.RegXML5030_02
+{
+    /// <summary>
+    /// XmlSerializer writes these members by their names, Y and N.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mimosa.org/TechXMLV3-1/mim_5030_02")]
+    public enum charYN
+    {
+
+        Y,
+
+        N,
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Mimosa.TrendXML1008_03
+{
+    /// <summary>
+    /// XmlSerializer writes these members by their names, A and S.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mimosa.org/TechXMLV3-1/mim_1008_03")]
+    public enum charAS
+    {
+
+        A,
+
+        S,
+    }
+}
