@@ -1580,7 +1580,7 @@ namespace WindowsApplication2.CDE2005Object {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class gps_precision_typeQUERYTYPEFilterTYPE {
+    public partial class gps_precision_typeQUERYTYPEFilterTYPE {
         
         private string column_nameField;
         

@@ -762,7 +762,7 @@ namespace WindowsApplication2.CDE2005Object {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class work_orderQUERYTYPEFilterTYPE {
+    public partial class work_orderQUERYTYPEFilterTYPE {
         
         private string column_nameField;
         

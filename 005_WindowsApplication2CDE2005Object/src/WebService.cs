@@ -1431,7 +1431,7 @@ namespace WindowsApplication2.CDE2005Object {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class as_chr_dat_typeQUERYTYPEFilterTYPE {
+    public partial class as_chr_dat_typeQUERYTYPEFilterTYPE {
         
         private string column_nameField;
         

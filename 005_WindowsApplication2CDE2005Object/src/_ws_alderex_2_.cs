@@ -16,72 +16,8 @@ namespace WindowsApplication2.CDE2005Object {
 
 #pragma warning disable 1591
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class work_orderQUERYTYPEFilterTYPE {
-        
-        private string column_nameField;
-        
-        private string equal_valueField;
-        
-        private string min_valueField;
-        
-        private string max_valueField;
-        
-        private string like_valueField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string column_name {
-            get {
-                return this.column_nameField;
-            }
-            set {
-                this.column_nameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string equal_value {
-            get {
-                return this.equal_valueField;
-            }
-            set {
-                this.equal_valueField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string min_value {
-            get {
-                return this.min_valueField;
-            }
-            set {
-                this.min_valueField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string max_value {
-            get {
-                return this.max_valueField;
-            }
-            set {
-                this.max_valueField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string like_value {
-            get {
-                return this.like_valueField;
-            }
-            set {
-                this.like_valueField = value;
-            }
-        }
+    // A repeat of the declaration in Reference.65.cs, which keeps its attributes and members once.
+    public partial class work_orderQUERYTYPEFilterTYPE {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
