@@ -8,7 +8,6 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 
 using Mimosa.Utilities;
-using Mimosa.SharedServices;
 
 using Mimosa.BlobXML4001_01;
 using Mimosa.BlobXML4002_01;
@@ -92,14 +91,14 @@ namespace Mimosa.BlobServices
 			// Success is always false: no operation in this service reads or writes data, and
 			// callers must treat every reply as a failure.
 			ack.status.success = false;
-			// The message code joins the default database site with the generic error code, so
+			// The message code joins the default database site with the FunctionNotImplemented code, so
 			// every placeholder operation reports the same code and a caller cannot tell which
 			// operation produced it.
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
 			// The error text is looked up by casting the enum to an index, so this relies on
 			// ErrorStrings being ordered to match ErrorCodes; reordering either one changes the
 			// text returned here.
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			// The acknowledgement replaces whatever Item the request carried, and the request
 			// object itself is sent back, so every other field the caller supplied is echoed
@@ -118,8 +117,8 @@ namespace Mimosa.BlobServices
 			query_sg_event_ack ack = new query_sg_event_ack();
 			ack.status = new Mimosa.BlobXML4002_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Assigning Item overwrites any query content the caller sent in that slot, so the
 			// reply holds only the acknowledgement there.
@@ -134,8 +133,8 @@ namespace Mimosa.BlobServices
 			query_as_event_ack ack = new query_as_event_ack();
 			ack.status = new Mimosa.BlobXML4003_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryAssetEvents.Item = ack;
 			return queryAssetEvents;
@@ -148,8 +147,8 @@ namespace Mimosa.BlobServices
 			query_sg_event_related_to_meas_event_ack ack = new query_sg_event_related_to_meas_event_ack();
 			ack.status = new Mimosa.BlobXML4004_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			querySegmentEvents.Item = ack;
 			return querySegmentEvents;
@@ -162,8 +161,8 @@ namespace Mimosa.BlobServices
 			query_as_event_related_to_meas_event_ack ack = new query_as_event_related_to_meas_event_ack();
 			ack.status = new Mimosa.BlobXML4005_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryAssetEvents.Item = ack;
 			return queryAssetEvents;
@@ -178,8 +177,8 @@ namespace Mimosa.BlobServices
 			// the same BlobXML namespace as the mim_4006 message it is attached to.
 			ack.status = new Mimosa.BlobXML4006_04.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryMeasurementEvents.Item = ack;
 			return queryMeasurementEvents;
@@ -192,8 +191,8 @@ namespace Mimosa.BlobServices
 			query_mevent_blob_data_and_alarm_ack ack = new query_mevent_blob_data_and_alarm_ack();
 			ack.status = new Mimosa.BlobXML4007_03.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Any blob data the caller placed in Item is discarded when the acknowledgement is
 			// written into it.
@@ -209,8 +208,8 @@ namespace Mimosa.BlobServices
 			create_mevent_blob_data_and_alarms_ack ack = new create_mevent_blob_data_and_alarms_ack();
 			ack.status = new Mimosa.BlobXML4008_02.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			// The blob data and alarms sent for creation are replaced by the acknowledgement, so
 			// the caller does not receive them back in Item.
@@ -225,8 +224,8 @@ namespace Mimosa.BlobServices
 			create_sg_event_ack ack = new create_sg_event_ack();
 			ack.status = new Mimosa.BlobXML4009_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = ack;
 			return createEvent;
@@ -239,8 +238,8 @@ namespace Mimosa.BlobServices
 			create_as_event_ack ack = new create_as_event_ack();
 			ack.status = new Mimosa.BlobXML4010_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = ack;
 			return createEvent;
@@ -253,8 +252,8 @@ namespace Mimosa.BlobServices
 			create_sg_event_related_to_meas_event_ack ack = new create_sg_event_related_to_meas_event_ack();
 			ack.status = new Mimosa.BlobXML4011_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = ack;
 			return createEvent;
@@ -267,8 +266,8 @@ namespace Mimosa.BlobServices
 			create_as_event_related_to_meas_event_ack ack = new create_as_event_related_to_meas_event_ack();
 			ack.status = new Mimosa.BlobXML4012_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = ack;
 			return createEvent;
@@ -281,8 +280,8 @@ namespace Mimosa.BlobServices
 			query_sg_ev_rec_ack ack = new query_sg_ev_rec_ack();
 			ack.status = new Mimosa.BlobXML4013_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryRecommendations.Item = ack;
 			return queryRecommendations;
@@ -295,8 +294,8 @@ namespace Mimosa.BlobServices
 			query_as_ev_rec_ack ack = new query_as_ev_rec_ack();
 			ack.status = new Mimosa.BlobXML4014_01.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryRecommendations.Item = ack;
 			return queryRecommendations;
@@ -309,8 +308,8 @@ namespace Mimosa.BlobServices
 			create_sg_ev_rec_ack ack = new create_sg_ev_rec_ack();
 			ack.status = new Mimosa.BlobXML4015_02.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			createRecommendation.Item = ack;
 			return createRecommendation;
@@ -323,8 +322,8 @@ namespace Mimosa.BlobServices
 			create_as_ev_rec_ack ack = new create_as_ev_rec_ack();
 			ack.status = new Mimosa.BlobXML4016_02.status();
 			ack.status.success = false;
-			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.E_ERRORS);
-			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.E_ERRORS];
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+			ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
 
 			createRecommendation.Item = ack;
 			return createRecommendation;

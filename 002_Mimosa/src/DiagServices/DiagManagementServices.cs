@@ -8,10 +8,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-using Mimosa.DiagXhtml;
-using Mimosa.MimUtil;
 using Mimosa.Utilities;
-using Mimosa.DiagStructures;
 using Mimosa.DiagXML6001_01;
 using Mimosa.DiagXML6002_01;
 using Mimosa.DiagXML6003_01;
@@ -102,13 +99,13 @@ namespace Mimosa.DiagServices
             // Clients should check success before reading any result fields. No result data is set
             // here, so false is the only consistent value.
             ack.status.success = false;
-            // The code and the text are both derived from NotImplementedError, so a caller sees a
+            // The code and the text are both derived from FunctionNotImplemented, so a caller sees a
             // matching pair. A change to one line should be made to the other.
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
             // ErrorStrings is indexed by the enum value cast to int, so the array order must stay
             // in step with ErrorCodes. Inserting or reordering a code without updating the array
             // pairs this text with the wrong message_code.
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             // The request object itself becomes the reply: its Item is replaced by the
             // acknowledgement, so whatever query payload the caller sent in Item is not echoed
             // back. If the SOAP body has no element, queryHealth is null and this line throws
@@ -130,8 +127,8 @@ namespace Mimosa.DiagServices
             query_as_health_ack ack = new query_as_health_ack();
             ack.status = new Mimosa.DiagXML6002_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryHealth.Item = ack;
 
             return queryHealth;
@@ -146,8 +143,8 @@ namespace Mimosa.DiagServices
             query_sg_rec_ack ack = new query_sg_rec_ack();
             ack.status = new Mimosa.DiagXML6003_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryRecommendations.Item = ack;
 
             return queryRecommendations;
@@ -162,8 +159,8 @@ namespace Mimosa.DiagServices
             query_as_rec_ack ack = new query_as_rec_ack();
             ack.status = new Mimosa.DiagXML6004_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryRecommendations.Item = ack;
 
             return queryRecommendations;
@@ -178,8 +175,8 @@ namespace Mimosa.DiagServices
             query_sg_remaining_life_ack ack = new query_sg_remaining_life_ack();
             ack.status = new Mimosa.DiagXML6005_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryRemainingLife.Item = ack;
 
             return queryRemainingLife;
@@ -194,8 +191,8 @@ namespace Mimosa.DiagServices
             query_as_remaining_life_ack ack = new query_as_remaining_life_ack();
             ack.status = new Mimosa.DiagXML6006_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryRemainingLife.Item = ack;
 
             return queryRemainingLife;
@@ -210,8 +207,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_event_ack ack = new query_sg_prop_event_ack();
             ack.status = new Mimosa.DiagXML6007_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryProposedEvents.Item = ack;
 
             return queryProposedEvents;
@@ -226,8 +223,8 @@ namespace Mimosa.DiagServices
             query_as_prop_event_ack ack = new query_as_prop_event_ack();
             ack.status = new Mimosa.DiagXML6008_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryProposedEvents.Item = ack;
 
             return queryProposedEvents;
@@ -242,8 +239,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_ev_actual_mevent_evidence_ack ack = new query_sg_prop_ev_actual_mevent_evidence_ack();
             ack.status = new Mimosa.DiagXML6009_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEvidence.Item = ack;
 
             return queryEvidence;
@@ -258,8 +255,8 @@ namespace Mimosa.DiagServices
             query_as_prop_ev_actual_mevent_evidence_ack ack = new query_as_prop_ev_actual_mevent_evidence_ack();
             ack.status = new Mimosa.DiagXML6010_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEvidence.Item = ack;
 
             return queryEvidence;
@@ -274,8 +271,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_ev_actual_event_evidence_ack ack = new query_sg_prop_ev_actual_event_evidence_ack();
             ack.status = new Mimosa.DiagXML6011_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEvidence.Item = ack;
 
             return queryEvidence;
@@ -290,8 +287,8 @@ namespace Mimosa.DiagServices
             query_as_prop_ev_actual_event_evidence_ack ack = new query_as_prop_ev_actual_event_evidence_ack();
             ack.status = new Mimosa.DiagXML6012_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEvidence.Item = ack;
 
             return queryEvidence;
@@ -306,8 +303,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_event_link_ack ack = new query_sg_prop_event_link_ack();
             ack.status = new Mimosa.DiagXML6013_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEventLink.Item = ack;
 
             return queryEventLink;
@@ -322,8 +319,8 @@ namespace Mimosa.DiagServices
             query_as_prop_event_link_ack ack = new query_as_prop_event_link_ack();
             ack.status = new Mimosa.DiagXML6014_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEventLink.Item = ack;
 
             return queryEventLink;
@@ -338,8 +335,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_event_num_data_ack ack = new query_sg_prop_event_num_data_ack();
             ack.status = new Mimosa.DiagXML6015_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEventNumericData.Item = ack;
 
             return queryEventNumericData;
@@ -354,8 +351,8 @@ namespace Mimosa.DiagServices
             query_as_prop_event_num_data_ack ack = new query_as_prop_event_num_data_ack();
             ack.status = new Mimosa.DiagXML6016_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryEventNumericData.Item = ack;
 
             return queryEventNumericData;
@@ -370,8 +367,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_ev_health_ack ack = new query_sg_prop_ev_health_ack();
             ack.status = new Mimosa.DiagXML6017_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryHealth.Item = ack;
 
             return queryHealth;
@@ -386,8 +383,8 @@ namespace Mimosa.DiagServices
             query_as_prop_ev_health_ack ack = new query_as_prop_ev_health_ack();
             ack.status = new Mimosa.DiagXML6018_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryHealth.Item = ack;
 
             return queryHealth;
@@ -403,8 +400,8 @@ namespace Mimosa.DiagServices
             query_sg_prop_ev_rec_ack ack = new query_sg_prop_ev_rec_ack();
             ack.status = new Mimosa.DiagXML6019_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryRecommendations.Item = ack;
 
             return queryRecommendations;
@@ -420,8 +417,8 @@ namespace Mimosa.DiagServices
             query_as_prop_ev_rec_ack ack = new query_as_prop_ev_rec_ack();
             ack.status = new Mimosa.DiagXML6020_01.status();
             ack.status.success = false;
-            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotImplementedError);
-            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NotImplementedError];
+            ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryRecommendations.Item = ack;
 
             return queryRecommendations;

@@ -9,7 +9,7 @@ namespace Mimosa.DiagServices
     using Mimosa.Utilities;
 
 	/// <summary>
-	/// All four position operations are stubs that return the request with a failed NotSupported
+	/// All four position operations are stubs that return the request with a failed OperationUnsupported
 	/// acknowledgement attached.
 	/// </summary>
 	[WebService(Namespace="TrackManagementServicesSoap",
@@ -81,8 +81,8 @@ namespace Mimosa.DiagServices
 			Mimosa.TrackXML9001_01.query_sg_geoposition_ack theAck = new Mimosa.TrackXML9001_01.query_sg_geoposition_ack();
 			theAck.status = new Mimosa.TrackXML9001_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			// The acknowledgement replaces the request Item, so the query payload is not echoed
 			// back.
 			queryPosition.Item = theAck;
@@ -101,8 +101,8 @@ namespace Mimosa.DiagServices
 			Mimosa.TrackXML9002_01.query_as_geoposition_ack theAck = new Mimosa.TrackXML9002_01.query_as_geoposition_ack();
 			theAck.status = new Mimosa.TrackXML9002_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			queryPosition.Item = theAck;
 			return queryPosition;
 		}  // end QueryAssetGeographicPosition
@@ -120,8 +120,8 @@ namespace Mimosa.DiagServices
 			Mimosa.TrackXML9003_01.create_sg_geoposition_ack theAck = new Mimosa.TrackXML9003_01.create_sg_geoposition_ack();
 			theAck.status = new Mimosa.TrackXML9003_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createPosition.Item = theAck;
 			return createPosition;
 		}  // end CreateSegmentGeographicPosition
@@ -139,8 +139,8 @@ namespace Mimosa.DiagServices
 			Mimosa.TrackXML9004_01.create_as_geoposition_ack theAck = new Mimosa.TrackXML9004_01.create_as_geoposition_ack();
 			theAck.status = new Mimosa.TrackXML9004_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createPosition.Item = theAck;
 			return createPosition;
 		}  // end CreateAssetGeographicPosition

@@ -78,10 +78,10 @@ namespace Mimosa.DynServices
 			queryMeasurementLocationsAck.status.success = false;
 			// Both inputs are constants, so every call returns the same message code.
 			queryMeasurementLocationsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
 			// The enum value is cast to an index into ErrorStrings, so that array must stay in the
 			// same order as ErrorCodes.
-			queryMeasurementLocationsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+			queryMeasurementLocationsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// A null request makes this assignment throw a NullReferenceException, which ASMX
 			// reports as a SOAP fault rather than as a status.
@@ -104,8 +104,8 @@ namespace Mimosa.DynServices
 
 			querySegmentEventsAck.status.success = false;
 			querySegmentEventsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			querySegmentEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			querySegmentEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null; otherwise the caller's envelope is echoed back.
 			querySegmentEvents.Item = querySegmentEventsAck;
@@ -125,8 +125,8 @@ namespace Mimosa.DynServices
 
 			queryAssetEventsAck.status.success = false;
 			queryAssetEventsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryAssetEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryAssetEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			queryAssetEvents.Item = queryAssetEventsAck;
@@ -147,8 +147,8 @@ namespace Mimosa.DynServices
 
 			querySegmentEventsAck.status.success = false;
 			querySegmentEventsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			querySegmentEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			querySegmentEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			querySegmentEvents.Item = querySegmentEventsAck;
@@ -168,8 +168,8 @@ namespace Mimosa.DynServices
 
 			queryAssetEventsAck.status.success = false;
 			queryAssetEventsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryAssetEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryAssetEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			queryAssetEvents.Item = queryAssetEventsAck;
@@ -189,8 +189,8 @@ namespace Mimosa.DynServices
 
 			queryMeasurementEventsAck.status.success = false;
 			queryMeasurementEventsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryMeasurementEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryMeasurementEventsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			queryMeasurementEvents.Item = queryMeasurementEventsAck;
@@ -210,8 +210,8 @@ namespace Mimosa.DynServices
 
 			querySignalAmplitudeDataAck.status.success = false;
 			querySignalAmplitudeDataAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			querySignalAmplitudeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			querySignalAmplitudeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			querySignalAmplitudeData.Item = querySignalAmplitudeDataAck;
@@ -231,8 +231,8 @@ namespace Mimosa.DynServices
 
 			queryFFTDataAck.status.success = false;
 			queryFFTDataAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryFFTDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryFFTDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			queryFFTData.Item = queryFFTDataAck;
@@ -252,8 +252,8 @@ namespace Mimosa.DynServices
 
 			queryTimeDataAck.status.success = false;
 			queryTimeDataAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryTimeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryTimeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			queryTimeData.Item = queryTimeDataAck;
@@ -276,8 +276,8 @@ namespace Mimosa.DynServices
 
 			createSignalAmplitudeDataAck.status.success = false;
 			createSignalAmplitudeDataAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createSignalAmplitudeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createSignalAmplitudeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null; the data sent is returned unchanged alongside the
 			// ack.
@@ -298,8 +298,8 @@ namespace Mimosa.DynServices
 
 			createFFTDataAck.status.success = false;
 			createFFTDataAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createFFTDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createFFTDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createFFTData.Item = createFFTDataAck;
 			return createFFTData;
@@ -318,8 +318,8 @@ namespace Mimosa.DynServices
 
 			createTimeDataAck.status.success = false;
 			createTimeDataAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createTimeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createTimeDataAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createTimeData.Item = createTimeDataAck;
 			return createTimeData;
@@ -338,8 +338,8 @@ namespace Mimosa.DynServices
 
 			createEventAck.status.success = false;
 			createEventAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = createEventAck;
 			return createEvent;
@@ -359,8 +359,8 @@ namespace Mimosa.DynServices
 
 			createEventAck.status.success = false;
 			createEventAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = createEventAck;
 			return createEvent;
@@ -379,8 +379,8 @@ namespace Mimosa.DynServices
 
 			createEventAck.status.success = false;
 			createEventAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = createEventAck;
 			return createEvent;
@@ -399,8 +399,8 @@ namespace Mimosa.DynServices
 
 			createEventAck.status.success = false;
 			createEventAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createEventAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = createEventAck;
 			return createEvent;
@@ -423,8 +423,8 @@ namespace Mimosa.DynServices
 
 			queryRecommendationsAck.status.success = false;
 			queryRecommendationsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryRecommendationsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryRecommendationsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryRecommendations.Item = queryRecommendationsAck;
 			return queryRecommendations;
@@ -443,8 +443,8 @@ namespace Mimosa.DynServices
 
 			queryRecommendationsAck.status.success = false;
 			queryRecommendationsAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			queryRecommendationsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			queryRecommendationsAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryRecommendations.Item = queryRecommendationsAck;
 			return queryRecommendations;
@@ -466,8 +466,8 @@ namespace Mimosa.DynServices
 
 			createRecommendationAck.status.success = false;
 			createRecommendationAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createRecommendationAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createRecommendationAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			createRecommendation.Item = createRecommendationAck;
 			return createRecommendation;
@@ -486,8 +486,8 @@ namespace Mimosa.DynServices
 
 			createRecommendationAck.status.success = false;
 			createRecommendationAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode
-				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-			createRecommendationAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+				(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+			createRecommendationAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Throws if the request is null.
 			createRecommendation.Item = createRecommendationAck;

@@ -165,12 +165,12 @@ namespace Mimosa.OSAEAIManagement
             // Build the ack & status objects
             Mimosa.CommonXML0003_02.connect_ack connectAck = new Mimosa.CommonXML0003_02.connect_ack();
             // Same ack pattern as the Dyn methods: success is false and the code and text come
-            // from NOT_IMPLEMENTED_YET.
+            // from FunctionNotImplemented.
             connectAck.status = new Mimosa.CommonXML0003_02.status();
 
             connectAck.status.success = false;
-            connectAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-            connectAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+            connectAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+            connectAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
             // Throws if the request is null; otherwise the caller's envelope is echoed with the
             // ack.
@@ -192,8 +192,8 @@ namespace Mimosa.OSAEAIManagement
             disconnectAck.status = new Mimosa.CommonXML0004_01.status();
 
             disconnectAck.status.success = false;
-            disconnectAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET);
-            disconnectAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.NOT_IMPLEMENTED_YET];
+            disconnectAck.status.message_code = Mimosa.Utilities.Utility.BuildMessageCode(Mimosa.Utilities.Utility.defaultDatabaseSite, Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented);
+            disconnectAck.status.message_text = Mimosa.Utilities.Utility.ErrorStrings[(int)Mimosa.Utilities.Utility.ErrorCodes.FunctionNotImplemented];
 
             // Throws if the request is null.
             disconnectRequest.Item = disconnectAck;

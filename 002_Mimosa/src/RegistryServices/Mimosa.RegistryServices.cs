@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Web;
 using System.Web.Services;
 using System.ComponentModel;
-using OSAEA_Mimosa;
 
 
 using Mimosa.RegXML5000_02;
@@ -77,11 +76,11 @@ namespace Mimosa.RegistryServices
             // The code combines the default database site with the error number. Every operation
             // therefore reports the same code, whatever site the request names.
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
             // The message text is looked up by casting the enum value to int. Utility.ErrorStrings
             // must keep one entry per ErrorCodes value, in the same order, or the text will not
             // match the code.
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             // Assigning Item replaces whatever the request carried there. The query content the
             // caller sent is not in the reply.
             queryEnterprises.Item = assembly;
@@ -106,8 +105,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5001_05.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySites.Item = assembly;
             return querySites;
         }
@@ -124,8 +123,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5002_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryDatabases.Item = assembly;
             return queryDatabases;
         }
@@ -140,8 +139,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5003_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryManufacturers.Item = assembly;
             return queryManufacturers;
         }
@@ -156,8 +155,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5004_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegments.Item = assembly;
             return querySegments;
         }
@@ -172,8 +171,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5005_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssets.Item = assembly;
             return queryAssets;
         }
@@ -188,8 +187,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5006_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModels.Item = assembly;
             return queryModels;
         }
@@ -204,8 +203,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5007_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryOrderedLists.Item = assembly;
             return queryOrderedLists;
         }
@@ -220,8 +219,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5008_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAgents.Item = assembly;
             return queryAgents;
         }
@@ -237,8 +236,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5009_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentChildren.Item = assembly;
             return querySegmentChildren;
         }
@@ -254,8 +253,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5010_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetChildren.Item = assembly;
             return queryAssetChildren;
         }
@@ -270,8 +269,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5011_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelChildren.Item = assembly;
             return queryModelChildren;
         }
@@ -288,8 +287,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5012_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentChildrenWithBlob.Item = assembly;
             return querySegmentChildrenWithBlob;
         }
@@ -304,8 +303,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5013_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetChildrenWithBlob.Item = assembly;
             return queryAssetChildrenWithBlob;
         }
@@ -320,8 +319,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5014_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelChildrenWithBlob.Item = assembly;
             return queryModelChildrenWithBlob;
         }
@@ -336,8 +335,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5015_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentParents.Item = assembly;
             return querySegmentParents;
         }
@@ -352,8 +351,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5016_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetParents.Item = assembly;
             return queryAssetParents;
         }
@@ -368,8 +367,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5017_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelParents.Item = assembly;
             return queryModelParents;
         }
@@ -384,8 +383,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5018_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentsBySegmentType.Item = assembly;
             return querySegmentsBySegmentType;
         }
@@ -400,8 +399,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5019_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetsByAssetType.Item = assembly;
             return queryAssetsByAssetType;
         }
@@ -417,8 +416,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5020_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelsByModelType.Item = assembly;
             return queryModelsByModelType;
         }
@@ -433,8 +432,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5021_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentNumericData.Item = assembly;
             return querySegmentNumericData;
         }
@@ -449,8 +448,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5022_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetNumericData.Item = assembly;
             return queryAssetNumericData;
         }
@@ -465,8 +464,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5023_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelNumericData.Item = assembly;
             return queryModelNumericData;
         }
@@ -481,8 +480,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5024_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentCharacterData.Item = assembly;
             return querySegmentCharacterData;
         }
@@ -497,8 +496,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5025_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetCharacterData.Item = assembly;
             return queryAssetCharacterData;
         }
@@ -513,8 +512,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5026_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelCharacterData.Item = assembly;
             return queryModelCharacterData;
         }
@@ -530,8 +529,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5027_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentBlobs.Item = assembly;
             return querySegmentBlobs;
         }
@@ -546,8 +545,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5028_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetBlobs.Item = assembly;
             return queryAssetBlobs;
         }
@@ -562,8 +561,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5029_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryModelBlobs.Item = assembly;
             return queryModelBlobs;
         }
@@ -578,8 +577,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5030_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryOwnerForAsset.Item = assembly;
             return queryOwnerForAsset;
         }
@@ -594,8 +593,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5031_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentsForAsset.Item = assembly;
             return querySegmentsForAsset;
         }
@@ -610,8 +609,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5032_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetsInSegment.Item = assembly;
             return queryAssetsInSegment;
         }
@@ -626,8 +625,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5033_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             querySegmentsForAssetWithBlob.Item = assembly;
             return querySegmentsForAssetWithBlob;
         }
@@ -642,8 +641,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5034_03.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetsInSegmentWithBlob.Item = assembly;
             return queryAssetsInSegmentWithBlob;
         }
@@ -659,8 +658,8 @@ namespace Mimosa.RegistryServices
             assembly.status = new Mimosa.RegXML5035_02.status();
             assembly.status.success = false;
             assembly.status.message_code = Utility.BuildMessageCode
-                (Utility.defaultDatabaseSite, Utility.ErrorCodes.NOT_IMPLEMENTED_CODE);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.NOT_IMPLEMENTED_CODE];
+                (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
+            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             queryAssetsNotInSegment.Item = assembly;
             return queryAssetsNotInSegment;
         }

@@ -88,12 +88,12 @@ namespace Mimosa.SampleServices
 			// Success is false because no query is run, and a caller should check this flag before
 			// reading any results from the reply.
 			theAck.status.success = false;
-			// The message code is built from the default database site and the NotSupported code,
+			// The message code is built from the default database site and the OperationUnsupported code,
 			// so every stub in this class returns the same code.
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
 			// The enum value is cast to int to index ErrorStrings, which relies on that table
 			// being ordered to match the ErrorCodes values.
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			// The acknowledgement takes the place of whatever Item the request held, so the query
 			// payload the caller sent is not echoed back.
 			queryMeasurementLocations.Item = theAck;
@@ -109,13 +109,13 @@ namespace Mimosa.SampleServices
 		[WebMethod(Description="Queries the web service for a list of events related to a segment.", EnableSession=false)]
 		public Mimosa.SampleXML3002_01.mim_3002 QuerySegmentEvents(Mimosa.SampleXML3002_01.mim_3002 querySegmentEvents)
 		{
-			// Same pattern as QueryMeasurementLocations: a failed NotSupported ack replaces the
+			// Same pattern as QueryMeasurementLocations: a failed OperationUnsupported ack replaces the
 			// request Item.
 			Mimosa.SampleXML3002_01.query_sg_event_ack theAck = new Mimosa.SampleXML3002_01.query_sg_event_ack();
 			theAck.status = new Mimosa.SampleXML3002_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			querySegmentEvents.Item = theAck;
 			return querySegmentEvents;
 		}  // end QuerySegmentEvents
@@ -131,8 +131,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3003_01.query_as_event_ack theAck = new Mimosa.SampleXML3003_01.query_as_event_ack();
 			theAck.status = new Mimosa.SampleXML3003_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryAssetEvents.Item = theAck;
 			return queryAssetEvents;
 		}  // end QueryAssetEvents
@@ -148,8 +148,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3004_01.query_sg_event_related_to_meas_event_ack theAck = new Mimosa.SampleXML3004_01.query_sg_event_related_to_meas_event_ack();
 			theAck.status = new Mimosa.SampleXML3004_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			querySegmentEvents.Item = theAck;
 			return querySegmentEvents;
 		}  // end QuerySegmentEventsFromMeasurementEvent
@@ -165,8 +165,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3005_01.query_as_event_related_to_meas_event_ack theAck = new Mimosa.SampleXML3005_01.query_as_event_related_to_meas_event_ack();
 			theAck.status = new Mimosa.SampleXML3005_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryAssetEvents.Item = theAck;
 			return queryAssetEvents;
 		}  // end QueryAssetEventsFromMeasurementEvent
@@ -184,8 +184,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3006_04.query_mevent_ack theAck = new Mimosa.SampleXML3006_04.query_mevent_ack();
 			theAck.status = new Mimosa.SampleXML3006_04.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryMeasurementEvents.Item = theAck;
 			return queryMeasurementEvents;
 		}  // end QueryMeasurementEvents
@@ -203,8 +203,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3007_02.query_meas_sample_ack theAck = new Mimosa.SampleXML3007_02.query_meas_sample_ack();
 			theAck.status = new Mimosa.SampleXML3007_02.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryMeasurementSamples.Item = theAck;
 			return queryMeasurementSamples;
 		}  // end QueryMeasurementSamples
@@ -221,8 +221,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3008_02.query_sample_num_data_ack theAck = new Mimosa.SampleXML3008_02.query_sample_num_data_ack();
 			theAck.status = new Mimosa.SampleXML3008_02.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			querySampleNumericData.Item = theAck;
 			return querySampleNumericData;
 		}  // end QuerySampleNumericData
@@ -239,8 +239,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3009_01.query_sample_chr_data_ack theAck = new Mimosa.SampleXML3009_01.query_sample_chr_data_ack();
 			theAck.status = new Mimosa.SampleXML3009_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			querySampleCharacterData.Item = theAck;
 			return querySampleCharacterData;
 		}  // end QuerySampleCharacterData
@@ -258,8 +258,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3010_01.query_meas_sample_test_ack theAck = new Mimosa.SampleXML3010_01.query_meas_sample_test_ack();
 			theAck.status = new Mimosa.SampleXML3010_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryTests.Item = theAck;
 			return queryTests;
 		}  // end QueryTests
@@ -276,8 +276,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3011_03.query_test_num_data_and_alarms_ack theAck = new Mimosa.SampleXML3011_03.query_test_num_data_and_alarms_ack();
 			theAck.status = new Mimosa.SampleXML3011_03.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryTestNumericResults.Item = theAck;
 			return queryTestNumericResults;
 		}  // end QueryTestNumericResultsAndAlarms
@@ -294,8 +294,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3012_01.query_test_chr_data_ack theAck = new Mimosa.SampleXML3012_01.query_test_chr_data_ack();
 			theAck.status = new Mimosa.SampleXML3012_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryTestCharacterResults.Item = theAck;
 			return queryTestCharacterResults;
 		}  // end QueryTestCharacterResults
@@ -313,8 +313,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3013_01.create_meas_sample_ack theAck = new Mimosa.SampleXML3013_01.create_meas_sample_ack();
 			theAck.status = new Mimosa.SampleXML3013_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createMeasurementSample.Item = theAck;
 			return createMeasurementSample;
 		}  // end CreateMeasurementSamples
@@ -332,8 +332,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3014_01.create_test_results_ack theAck = new Mimosa.SampleXML3014_01.create_test_results_ack();
 			theAck.status = new Mimosa.SampleXML3014_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createTestResults.Item = theAck;
 			return createTestResults;
 		}  // end CreateTestResults
@@ -351,8 +351,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3015_01.create_sg_event_ack theAck = new Mimosa.SampleXML3015_01.create_sg_event_ack();
 			theAck.status = new Mimosa.SampleXML3015_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createEvent.Item = theAck;
 			return createEvent;
 		}  // end CreateSegmentEvent
@@ -370,8 +370,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3016_01.create_as_event_ack theAck = new Mimosa.SampleXML3016_01.create_as_event_ack();
 			theAck.status = new Mimosa.SampleXML3016_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createEvent.Item = theAck;
 			return createEvent;
 		}  // end CreateAssetEvent
@@ -388,8 +388,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3017_01.create_sg_event_related_to_meas_event_ack theAck = new Mimosa.SampleXML3017_01.create_sg_event_related_to_meas_event_ack();
 			theAck.status = new Mimosa.SampleXML3017_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createEvent.Item = theAck;
 			return createEvent;
 		}  // end CreateSegmentEventRelatedToMeasurementEvent
@@ -406,8 +406,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3018_01.create_as_event_related_to_meas_event_ack theAck = new Mimosa.SampleXML3018_01.create_as_event_related_to_meas_event_ack();
 			theAck.status = new Mimosa.SampleXML3018_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createEvent.Item = theAck;
 			return createEvent;
 		}  // end CreateAssetEventRelatedToMeasurementEvent
@@ -424,8 +424,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3019_01.query_sg_ev_rec_ack theAck = new Mimosa.SampleXML3019_01.query_sg_ev_rec_ack();
 			theAck.status = new Mimosa.SampleXML3019_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryRecommendations.Item = theAck;
 			return queryRecommendations;
 		}  // end QuerySegmentEventRecommendations
@@ -442,8 +442,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3020_01.query_as_ev_rec_ack theAck = new Mimosa.SampleXML3020_01.query_as_ev_rec_ack();
 			theAck.status = new Mimosa.SampleXML3020_01.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];
 			queryRecommendations.Item = theAck;
 			return queryRecommendations;
 		}  // end QueryAssetEventRecommendations
@@ -460,8 +460,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3021_02.create_sg_ev_rec_ack theAck = new Mimosa.SampleXML3021_02.create_sg_ev_rec_ack();
 			theAck.status = new Mimosa.SampleXML3021_02.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createRecommendation.Item = theAck;
 			return createRecommendation;
 		}  // end CreateSegmentEventRecommendation
@@ -478,8 +478,8 @@ namespace Mimosa.SampleServices
 			Mimosa.SampleXML3022_02.create_as_ev_rec_ack theAck = new Mimosa.SampleXML3022_02.create_as_ev_rec_ack();
 			theAck.status = new Mimosa.SampleXML3022_02.status();
 			theAck.status.success = false;
-			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.NotSupported);
-			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotSupported];			
+			theAck.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			theAck.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.OperationUnsupported];			
 			createRecommendation.Item = theAck;
 			return createRecommendation;
 		}  // end CreateAssetEventRecommendation

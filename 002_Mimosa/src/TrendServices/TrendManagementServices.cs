@@ -6,7 +6,6 @@ namespace Mimosa.TrendServices
     using System.Web;
     using System.Web.Services; 
 
-    using Mimosa.OSAEAIWSData;
     using Mimosa.Utilities;
 
 	/// <summary>
@@ -80,7 +79,7 @@ namespace Mimosa.TrendServices
 			Mimosa.TrendXML1001_02.mim_1001 queryMeasurementLocations)
 		{
 			// Each web method follows the same pattern: build the operation's own ack type, mark
-			// it failed with the NotImplemented code and text, store it in the request's Item, and
+			// it failed with the FunctionNotImplemented code and text, store it in the request's Item, and
 			// return the request object itself. The caller therefore gets its own query or create
 			// payload back with the ack attached, not a fresh document.
 			Mimosa.TrendXML1001_02.query_mloc_ack responseType = new Mimosa.TrendXML1001_02.query_mloc_ack();
@@ -93,8 +92,8 @@ namespace Mimosa.TrendServices
 			// casting the same enum value to an index into Utility.ErrorStrings, which means that
 			// array must stay in step with the ErrorCodes enum order.
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Assigning Item replaces whatever the caller sent in that slot, so the request body
 			// sent back no longer holds the original choice of content. Nothing from the request
@@ -118,8 +117,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1002_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			querySegmentEvents.Item = responseType;
 
@@ -137,8 +136,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1003_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryAssetEvents.Item = responseType;
 
@@ -157,8 +156,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1004_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			querySegmentEvents.Item = responseType;
 
@@ -177,8 +176,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1005_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryAssetEvents.Item = responseType;
 
@@ -198,8 +197,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1006_04.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryMeasurementEvents.Item = responseType;
 
@@ -216,8 +215,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1007_03.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryScalarData.Item = responseType;
 
@@ -243,8 +242,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1008_03.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createMeasurementData.Item = responseType;
 
@@ -262,8 +261,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1009_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = responseType;
 
@@ -281,8 +280,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1010_03.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = responseType;
 
@@ -300,8 +299,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1011_04.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = responseType;
 
@@ -319,8 +318,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1012_04.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createEvent.Item = responseType;
 
@@ -340,8 +339,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1013_01.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryRecommendations.Item = responseType;
 
@@ -359,8 +358,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1014_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryRecommendations.Item = responseType;
 
@@ -378,8 +377,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1015_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createRecommendation.Item = responseType;
 
@@ -397,8 +396,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1016_02.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			createRecommendation.Item = responseType;
 
@@ -418,8 +417,8 @@ namespace Mimosa.TrendServices
 			responseType.status = new Mimosa.TrendXML1017_01.status();
 			responseType.status.success = false;
 			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
-				Utility.ErrorCodes.NotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.NotImplemented];
+				Utility.ErrorCodes.FunctionNotImplemented);
+			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			queryScalarData.Item = responseType;
 

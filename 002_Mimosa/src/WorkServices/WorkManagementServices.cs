@@ -85,10 +85,10 @@ namespace Mimosa.WorkServices
 			// The code and the text both come from the same error code, so they always describe
 			// the same condition. If you change the code here, change the index on the next line
 			// to match.
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
 			// The enum value is cast to int and used as an index into ErrorStrings, so the enum
 			// order and the string table order must stay aligned.
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			// The request envelope is reused as the response, so any other fields the caller sent
 			// come back unchanged. A null request throws a NullReferenceException here before
 			// anything is returned.
@@ -110,8 +110,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8002_03.query_sol_for_sg_ack response = new Mimosa.WorkXML8002_03.query_sol_for_sg_ack();
 			response.status = new Mimosa.WorkXML8002_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			// Any earlier content of Item is replaced by the acknowledgement.
 			querySegmentSolutionPackages.Item = response;
 			return querySegmentSolutionPackages;
@@ -128,8 +128,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8003_03.query_sol_for_as_ack response = new Mimosa.WorkXML8003_03.query_sol_for_as_ack();
 			response.status = new Mimosa.WorkXML8003_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryAssetSolutionPackages.Item = response;
 			return queryAssetSolutionPackages;
 		}
@@ -145,8 +145,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8004_02.query_sol_for_ol_ack response = new Mimosa.WorkXML8004_02.query_sol_for_ol_ack();
 			response.status = new Mimosa.WorkXML8004_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			querySolutionPackages.Item = response;
 			return querySolutionPackages;
 		}
@@ -162,8 +162,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8005_02.query_sol_for_wr_ack response = new Mimosa.WorkXML8005_02.query_sol_for_wr_ack();
 			response.status = new Mimosa.WorkXML8005_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			querySolutionPackages.Item = response;
 			return querySolutionPackages;
 		}
@@ -179,8 +179,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8006_01.query_sol_for_wostep_ack response = new Mimosa.WorkXML8006_01.query_sol_for_wostep_ack();
 			response.status = new Mimosa.WorkXML8006_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			querySolutionPackages.Item = response;
 			return querySolutionPackages;
 		}
@@ -198,8 +198,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8007_10.create_as_rfw_and_wr_ack response = new Mimosa.WorkXML8007_10.create_as_rfw_and_wr_ack();
 			response.status = new Mimosa.WorkXML8007_10.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			// Item holds the create payload on input and the acknowledgement on output, so the
 			// input payload is not returned.
 			createWorkRequest.Item = response;
@@ -217,8 +217,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8008_10.create_ol_rfw_and_wr_ack response = new Mimosa.WorkXML8008_10.create_ol_rfw_and_wr_ack();
 			response.status = new Mimosa.WorkXML8008_10.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			createWorkRequest.Item = response;
 			return createWorkRequest;
 		}
@@ -234,8 +234,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8009_10.create_sg_rfw_and_wr_ack response = new Mimosa.WorkXML8009_10.create_sg_rfw_and_wr_ack();
 			response.status = new Mimosa.WorkXML8009_10.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			createWorkRequest.Item = response;
 			return createWorkRequest;
 		}
@@ -251,8 +251,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8010_02.query_sg_rfw_ack response = new Mimosa.WorkXML8010_02.query_sg_rfw_ack();
 			response.status = new Mimosa.WorkXML8010_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			querySegmentForWorkRequest.Item = response;
 			return querySegmentForWorkRequest;
 		}
@@ -268,8 +268,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8011_02.query_as_rfw_ack response = new Mimosa.WorkXML8011_02.query_as_rfw_ack();
 			response.status = new Mimosa.WorkXML8011_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryAssetForWorkRequest.Item = response;
 			return queryAssetForWorkRequest;
 		}
@@ -285,8 +285,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8012_03.query_ol_rfw_ack response = new Mimosa.WorkXML8012_03.query_ol_rfw_ack();
 			response.status = new Mimosa.WorkXML8012_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryRequestForWork.Item = response;
 			return queryRequestForWork;
 		}
@@ -302,8 +302,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8013_01.query_sg_rfw_for_wr_ack response = new Mimosa.WorkXML8013_01.query_sg_rfw_for_wr_ack();
 			response.status = new Mimosa.WorkXML8013_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryRequestForWork.Item = response;
 			return queryRequestForWork;
 		}
@@ -319,8 +319,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8014_02.query_as_rfw_for_wr_ack response = new Mimosa.WorkXML8014_02.query_as_rfw_for_wr_ack();
 			response.status = new Mimosa.WorkXML8014_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryRequestForWork.Item = response;
 			return queryRequestForWork;
 		}
@@ -336,8 +336,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8015_02.query_ol_rfw_for_wr_ack response = new Mimosa.WorkXML8015_02.query_ol_rfw_for_wr_ack();
 			response.status = new Mimosa.WorkXML8015_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryRequestForWork.Item = response;
 			return queryRequestForWork;
 		}
@@ -353,8 +353,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8016_03.query_wr_ack response = new Mimosa.WorkXML8016_03.query_wr_ack();
 			response.status = new Mimosa.WorkXML8016_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkRequest.Item = response;
 			return queryWorkRequest;
 		}
@@ -370,8 +370,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8017_02.query_wr_audit_ack response = new Mimosa.WorkXML8017_02.query_wr_audit_ack();
 			response.status = new Mimosa.WorkXML8017_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkRequestStatus.Item = response;
 			return queryWorkRequestStatus;
 		}
@@ -387,8 +387,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8018_01.query_wr_for_wostep_ack response = new Mimosa.WorkXML8018_01.query_wr_for_wostep_ack();
 			response.status = new Mimosa.WorkXML8018_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkRequest.Item = response;
 			return queryWorkRequest;
 		}
@@ -405,8 +405,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8019_03.query_wo_ack response = new Mimosa.WorkXML8019_03.query_wo_ack();
 			response.status = new Mimosa.WorkXML8019_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrder.Item = response;
 			return queryWorkOrder;
 		}
@@ -422,8 +422,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8020_03.query_wo_audit_ack response = new Mimosa.WorkXML8020_03.query_wo_audit_ack();
 			response.status = new Mimosa.WorkXML8020_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderStatus.Item = response;
 			return queryWorkOrderStatus;
 		}
@@ -439,8 +439,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8021_03.query_wo_step_ack response = new Mimosa.WorkXML8021_03.query_wo_step_ack();
 			response.status = new Mimosa.WorkXML8021_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderStep.Item = response;
 			return queryWorkOrderStep;
 		}
@@ -456,8 +456,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8022_04.query_wo_step_audit_ack response = new Mimosa.WorkXML8022_04.query_wo_step_audit_ack();
 			response.status = new Mimosa.WorkXML8022_04.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			QueryWorkOrderStepStatus.Item = response;
 			return QueryWorkOrderStepStatus;
 		}
@@ -473,8 +473,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8023_03.query_wo_step_for_wr_ack response = new Mimosa.WorkXML8023_03.query_wo_step_for_wr_ack();
 			response.status = new Mimosa.WorkXML8023_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderStep.Item = response;
 			return queryWorkOrderStep;
 		}
@@ -490,8 +490,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8024_03.query_sg_comp_work_ack response = new Mimosa.WorkXML8024_03.query_sg_comp_work_ack();
 			response.status = new Mimosa.WorkXML8024_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			querySegmentWorkHistory.Item = response;
 			return querySegmentWorkHistory;
 		}
@@ -507,8 +507,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8025_02.query_as_comp_work_ack response = new Mimosa.WorkXML8025_02.query_as_comp_work_ack();
 			response.status = new Mimosa.WorkXML8025_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryAssetWorkHistory.Item = response;
 			return queryAssetWorkHistory;
 		}
@@ -524,8 +524,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8026_01.query_ol_comp_work_ack response = new Mimosa.WorkXML8026_01.query_ol_comp_work_ack();
 			response.status = new Mimosa.WorkXML8026_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryCompletedWork.Item = response;
 			return queryCompletedWork;
 		}
@@ -541,8 +541,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8027_03.query_agent_ack response = new Mimosa.WorkXML8027_03.query_agent_ack();
 			response.status = new Mimosa.WorkXML8027_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryAgents.Item = response;
 			return queryAgents;
 		}
@@ -558,8 +558,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8029_04.query_work_manage_type_ack response = new Mimosa.WorkXML8029_04.query_work_manage_type_ack();
 			response.status = new Mimosa.WorkXML8029_04.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkManagementTypes.Item = response;
 			return queryWorkManagementTypes;
 		}
@@ -575,8 +575,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8030_05.query_work_task_type_ack response = new Mimosa.WorkXML8030_05.query_work_task_type_ack();
 			response.status = new Mimosa.WorkXML8030_05.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkTaskTypes.Item = response;
 			return queryWorkTaskTypes;
 		}
@@ -594,8 +594,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8031_02.create_wr_blob_ack response = new Mimosa.WorkXML8031_02.create_wr_blob_ack();
 			response.status = new Mimosa.WorkXML8031_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			// Replacing Item drops the binary payload from the reply, which keeps the response
 			// from echoing it back.
 			createAttachment.Item = response;
@@ -613,8 +613,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8032_02.query_wr_blob_data_ack response = new Mimosa.WorkXML8032_02.query_wr_blob_data_ack();
 			response.status = new Mimosa.WorkXML8032_02.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkRequestBlobs.Item = response;
 			return queryWorkRequestBlobs;
 		}
@@ -630,8 +630,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8033_01.query_wr_num_data_ack response = new Mimosa.WorkXML8033_01.query_wr_num_data_ack();
 			response.status = new Mimosa.WorkXML8033_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkRequestNumericData.Item = response;
 			return queryWorkRequestNumericData;
 		}
@@ -647,8 +647,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8034_01.query_wr_chr_data_ack response = new Mimosa.WorkXML8034_01.query_wr_chr_data_ack();
 			response.status = new Mimosa.WorkXML8034_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkRequestCharacterData.Item = response;
 			return queryWorkRequestCharacterData;
 		}
@@ -664,8 +664,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8035_01.query_wo_num_data_ack response = new Mimosa.WorkXML8035_01.query_wo_num_data_ack();
 			response.status = new Mimosa.WorkXML8035_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderNumericData.Item = response;
 			return queryWorkOrderNumericData;
 		}
@@ -681,8 +681,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8036_01.query_wo_chr_data_ack response = new Mimosa.WorkXML8036_01.query_wo_chr_data_ack();
 			response.status = new Mimosa.WorkXML8036_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderCharacterData.Item = response;
 			return queryWorkOrderCharacterData;
 		}
@@ -698,8 +698,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8037_01.query_wo_step_num_data_ack response = new Mimosa.WorkXML8037_01.query_wo_step_num_data_ack();
 			response.status = new Mimosa.WorkXML8037_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderStepNumericData.Item = response;
 			return queryWorkOrderStepNumericData;
 		}
@@ -715,8 +715,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8038_01.query_wo_step_chr_data_ack response = new Mimosa.WorkXML8038_01.query_wo_step_chr_data_ack();
 			response.status = new Mimosa.WorkXML8038_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkOrderStepCharacterData.Item = response;
 			return queryWorkOrderStepCharacterData;
 		}
@@ -732,8 +732,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8039_03.query_work_audit_type_ack response = new Mimosa.WorkXML8039_03.query_work_audit_type_ack();
 			response.status = new Mimosa.WorkXML8039_03.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWorkStatusAuditTypes.Item = response;
 			return queryWorkStatusAuditTypes;
 		}
@@ -749,8 +749,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8040_01.query_wr_with_audit_for_sg_ack response = new Mimosa.WorkXML8040_01.query_wr_with_audit_for_sg_ack();
 			response.status = new Mimosa.WorkXML8040_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -766,8 +766,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8041_01.query_wr_with_audit_for_as_ack response = new Mimosa.WorkXML8041_01.query_wr_with_audit_for_as_ack();
 			response.status = new Mimosa.WorkXML8041_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -783,8 +783,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8042_01.query_wr_with_audit_for_ol_ack response = new Mimosa.WorkXML8042_01.query_wr_with_audit_for_ol_ack();
 			response.status = new Mimosa.WorkXML8042_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -800,8 +800,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8043_01.query_wo_with_audit_for_sg_ack response = new Mimosa.WorkXML8043_01.query_wo_with_audit_for_sg_ack();
 			response.status = new Mimosa.WorkXML8043_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -817,8 +817,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8044_01.query_wo_with_audit_for_as_ack response = new Mimosa.WorkXML8044_01.query_wo_with_audit_for_as_ack();
 			response.status = new Mimosa.WorkXML8044_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -834,8 +834,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8045_01.query_wo_with_audit_for_ol_ack response = new Mimosa.WorkXML8045_01.query_wo_with_audit_for_ol_ack();
 			response.status = new Mimosa.WorkXML8045_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -851,8 +851,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8046_01.query_wostep_with_audit_for_sg_ack response = new Mimosa.WorkXML8046_01.query_wostep_with_audit_for_sg_ack();
 			response.status = new Mimosa.WorkXML8046_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -868,8 +868,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8047_01.query_wostep_with_audit_for_as_ack response = new Mimosa.WorkXML8047_01.query_wostep_with_audit_for_as_ack();
 			response.status = new Mimosa.WorkXML8047_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -885,8 +885,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8048_01.query_wostep_with_audit_for_ol_ack response = new Mimosa.WorkXML8048_01.query_wostep_with_audit_for_ol_ack();
 			response.status = new Mimosa.WorkXML8048_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -903,8 +903,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8049_01.create_wr_audit_ack response = new Mimosa.WorkXML8049_01.create_wr_audit_ack();
 			response.status = new Mimosa.WorkXML8049_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			// Item holds the audit entry on input and is replaced by the acknowledgement.
 			createAudit.Item = response;
 			return createAudit;
@@ -921,8 +921,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8050_01.create_wo_audit_ack response = new Mimosa.WorkXML8050_01.create_wo_audit_ack();
 			response.status = new Mimosa.WorkXML8050_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			createAudit.Item = response;
 			return createAudit;
 		}
@@ -938,8 +938,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8051_01.create_wo_step_audit_ack response = new Mimosa.WorkXML8051_01.create_wo_step_audit_ack();
 			response.status = new Mimosa.WorkXML8051_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			createAudit.Item = response;
 			return createAudit;
 		}
@@ -955,8 +955,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8052_01.query_wo_children_ack response = new Mimosa.WorkXML8052_01.query_wo_children_ack();
 			response.status = new Mimosa.WorkXML8052_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -972,8 +972,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8053_01.query_wo_parents_ack response = new Mimosa.WorkXML8053_01.query_wo_parents_ack();
 			response.status = new Mimosa.WorkXML8053_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			queryWork.Item = response;
 			return queryWork;
 		}
@@ -991,8 +991,8 @@ namespace Mimosa.WorkServices
 			Mimosa.WorkXML8054_01.query_priority_level_type_ack response = new Mimosa.WorkXML8054_01.query_priority_level_type_ack();
 			response.status = new Mimosa.WorkXML8054_01.status();
 			response.status.success = false;
-			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED);
-			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.CORE_USER_ATTRIBUTES_WRITE_NOT_SUPPORTED];
+			response.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, Utility.ErrorCodes.OperationUnsupported);
+			response.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.OperationUnsupported];
 			// The acknowledgement replaces the query payload in the returned envelope.
 			queryPriorityTypes.Item = response;
 			return queryPriorityTypes;
