@@ -308,12 +308,24 @@ namespace Mimosa.MimosaOSAEAILibrary
         }
 
         /// <summary>
-        /// Each Set method takes the caller's array by reference, so a body could swap in a new
-        /// array of a different length. As shown, it assigns nothing: the caller keeps the same
-        /// reference with the same contents, null included.
+        /// The codes of one area's enum, in ascending order.
+        /// </summary>
+        private static uint[] Codes(System.Type methods)
+        {
+            System.Array values = System.Enum.GetValues(methods);
+            uint[] codes = new uint[values.Length];
+            for (int i = 0; i < values.Length; i++)
+                codes[i] = System.Convert.ToUInt32(values.GetValue(i));
+            return codes;
+        }
+
+        /// <summary>
+        /// Each Set method takes the caller's array by reference and swaps in a new array that
+        /// holds the codes of its area, so its length is the number of codes in that area.
         /// </summary>
         public void SetMimosaManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(OSAEAIMethods));
         }
 
         /// <summary>
@@ -321,6 +333,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetTrendManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(TrendMethods));
         }
 
         /// <summary>
@@ -328,6 +341,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetDynManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(DynMethods));
         }
 
         /// <summary>
@@ -335,6 +349,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetSampleManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(SampleMethods));
         }
 
         /// <summary>
@@ -342,6 +357,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetBlobManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(BlobMethods));
         }
 
         /// <summary>
@@ -349,6 +365,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetRegistryManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(RegistryMethods));
         }
 
         /// <summary>
@@ -356,10 +373,12 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetDiagManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(DiagMethods));
         }
 
         public void SetReliabilityManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(RelMethods));
         }
 
         /// <summary>
@@ -367,6 +386,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetWorkManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(WorkMethods));
         }
 
         /// <summary>
@@ -374,6 +394,7 @@ namespace Mimosa.MimosaOSAEAILibrary
         /// </summary>
         public void SetTrackManagementMethods(ref uint[] webMethods)
         {
+            webMethods = Codes(typeof(TrackMethods));
         }
     }
 }
