@@ -263,8 +263,8 @@ namespace WindowsApplication2.localhost {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/write")]
     public enum paramTrans_class {
         
-        all,
+        all_or_none,
         
-        row,
+        each_row,
     }
 }

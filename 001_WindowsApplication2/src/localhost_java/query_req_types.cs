@@ -77,14 +77,16 @@ namespace WindowsApplication2.localhost_java {
     }
     
     /// <summary>
-    /// recursive_base_params.return_class: which side of each link the recursion returns.
+    /// recursive_base_params.return_class: what the recursion returns, its rows, its info or both.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
     public enum recursive_base_paramsReturn_class {
         
-        parent,
+        all,
         
-        child,
+        rows,
+        
+        info,
     }
     
     /// <summary>
