@@ -9,5 +9,7 @@ export HOST_DIR=${HOST_DIR:-/tmp/mimosa-host-tests}
 ./start-host.sh
 trap 'kill $(cat "$HOST_DIR/pids") 2>/dev/null || true' EXIT
 packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
-MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-  tests/bin/Debug/net48/tests.dll "$@"
+# The runner runs from the tests' folder: the viewer's form reads its repository files from
+# Application.StartupPath, the folder of the program that was started.
+cp "$packages/xunit.runner.console/2.9.3/tools/net472/"* tests/bin/Debug/net48/
+MONO_IOMAP=all xvfb-run -a mono tests/bin/Debug/net48/xunit.console.exe tests/bin/Debug/net48/tests.dll "$@"

@@ -1393,4 +1393,258 @@ namespace WindowsApplication2.Net_CDELite {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum queryCDEMim_queryMim_query_reqRecursive_baseRecursive_base_paramsReturn_class {
+        
+        /// <remarks/>
+        parent,
+        
+        /// <remarks/>
+        child,
+        
+        /// <remarks/>
+        both,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum queryCDEMim_queryMim_query_reqCompressionCompress_type {
+        
+        /// <remarks/>
+        zip,
+        
+        /// <remarks/>
+        gzip,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum queryCDEResponseQueryCDEResultMim_query_ackCompressionCompress_type {
+        
+        /// <remarks/>
+        zip,
+        
+        /// <remarks/>
+        gzip,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("mim_query", IsNullable=false)]
+    public partial class queryCDEMim_query {
+        
+        private queryCDEMim_queryMim_query_req mim_query_reqField;
+        
+        /// <remarks/>
+        public queryCDEMim_queryMim_query_req mim_query_req {
+            get {
+                return this.mim_query_reqField;
+            }
+            set {
+                this.mim_query_reqField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class queryCDEMim_queryMim_query_req {
+        
+        private queryCDEMim_queryMim_query_reqHeader headerField;
+        
+        private queryCDEMim_queryMim_query_reqBase[] baseField;
+        
+        private queryCDEMim_queryMim_query_reqRecursive_base[] recursive_baseField;
+        
+        private queryCDEMim_queryMim_query_reqCompression compressionField;
+        
+        /// <remarks/>
+        public queryCDEMim_queryMim_query_reqHeader header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("base")]
+        public queryCDEMim_queryMim_query_reqBase[] @base {
+            get {
+                return this.baseField;
+            }
+            set {
+                this.baseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("recursive_base")]
+        public queryCDEMim_queryMim_query_reqRecursive_base[] recursive_base {
+            get {
+                return this.recursive_baseField;
+            }
+            set {
+                this.recursive_baseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public queryCDEMim_queryMim_query_reqCompression compression {
+            get {
+                return this.compressionField;
+            }
+            set {
+                this.compressionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("mim_write", IsNullable=false)]
+    public partial class writeCDEMim_write {
+        
+        private writeCDEMim_writeMim_write_req mim_write_reqField;
+        
+        /// <remarks/>
+        public writeCDEMim_writeMim_write_req mim_write_req {
+            get {
+                return this.mim_write_reqField;
+            }
+            set {
+                this.mim_write_reqField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class writeCDEMim_writeMim_write_req {
+        
+        private queryCDEMim_queryMim_query_reqHeader headerField;
+        
+        private writeCDEMim_writeMim_write_reqMimosa_rows mimosa_rowsField;
+        
+        /// <remarks/>
+        public queryCDEMim_queryMim_query_reqHeader header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public writeCDEMim_writeMim_write_reqMimosa_rows mimosa_rows {
+            get {
+                return this.mimosa_rowsField;
+            }
+            set {
+                this.mimosa_rowsField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class writeCDEMim_writeMim_write_reqMimosa_rows {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class writeCDEResponseWriteCDEResult {
+        
+        private writeCDEResponseWriteCDEResultMim_write_ack mim_write_ackField;
+        
+        /// <remarks/>
+        public writeCDEResponseWriteCDEResultMim_write_ack mim_write_ack {
+            get {
+                return this.mim_write_ackField;
+            }
+            set {
+                this.mim_write_ackField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class writeCDEResponseWriteCDEResultMim_write_ack {
+        
+        private queryCDEMim_queryMim_query_reqHeader headerField;
+        
+        private queryCDEResponseQueryCDEResultMim_query_ackStatus statusField;
+        
+        /// <remarks/>
+        public queryCDEMim_queryMim_query_reqHeader header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public queryCDEResponseQueryCDEResultMim_query_ackStatus status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+    }
 }
