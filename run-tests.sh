@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Builds both programs and the tests, starts the web services host, runs every test under Mono
-# (in a virtual display, for the tests that open the viewer's form) and stops the host again.
+# Builds both programs, the tests and the stand-ins of stubs/services, starts the web services host,
+# runs every test under Mono (in a virtual display, for the tests that open the viewer's form) and stops the host again.
 set -e
 root=$(cd "$(dirname "$0")" && pwd)
 cd "$root"
 dotnet build tests/tests.csproj -nologo -v q
+dotnet build stubs/services/services.csproj -nologo -v q
 export HOST_DIR=${HOST_DIR:-/tmp/mimosa-host-tests}
 ./start-host.sh
 trap 'kill $(cat "$HOST_DIR/pids") 2>/dev/null || true' EXIT

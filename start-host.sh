@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the web services host: fastcgi-mono-server4 behind nginx on 127.0.0.1:$PORT (default 8080).
-# Build first (see README). The nginx config, logs and the pids file go to $HOST_DIR (default /tmp/mimosa-host);
+# Build first (see README; stubs/services/services.csproj builds the stand-ins it hosts too).
+# The nginx config, logs and the pids file go to $HOST_DIR (default /tmp/mimosa-host);
 # stop with: kill $(cat $HOST_DIR/pids)
 set -e
 root=$(cd "$(dirname "$0")" && pwd)
@@ -12,7 +13,8 @@ mkdir -p "$dir"
 rm -f "$dir/pids"
 
 # Each application: virtual path and its folder.
-apps="/Mimosa:$root/002_Mimosa/web"
+# /Ixteza_TechCDE holds the stand-ins for the outside servers the viewer calls (stubs/services).
+apps="/Mimosa:$root/002_Mimosa/web,/Ixteza_TechCDE:$root/stubs/services/web"
 
 cat > "$dir/nginx.conf" <<NGINX
 daemon off;
@@ -30,6 +32,10 @@ http {
   server {
     listen 127.0.0.1:$port;
     server_name localhost;
+    # The Java DiagManagementServicesSoap service's Axis path, served by its stand-in.
+    location = /axis/services/DiagManagementServicesSoap {
+      rewrite ^ /Ixteza_TechCDE/DiagManagementServicesSoap.asmx last;
+    }
     location / {
       fastcgi_pass 127.0.0.1:$fcgi_port;
       include /etc/nginx/fastcgi_params;
@@ -54,5 +60,8 @@ done
 echo "host up on http://127.0.0.1:$port (pids in $dir/pids)"
 for f in "$root"/002_Mimosa/web/*.asmx; do
   [ -e "$f" ] && echo "http://127.0.0.1:$port/Mimosa/$(basename "$f")"
+done
+for f in "$root"/stubs/services/web/*.asmx; do
+  [ -e "$f" ] && echo "http://127.0.0.1:$port/Ixteza_TechCDE/$(basename "$f") (stand-in)"
 done
 exit 0

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using System.Reflection;
@@ -8,7 +9,8 @@ using Xunit;
 
 namespace Tests
 {
-    // The viewer (TechXMLForm): its start from the repository files beside the program, and picking a request.
+    // The viewer (TechXMLForm): its start from the repository files beside the program, picking a request,
+    // and its three calls against the stand-ins of stubs/services, hosted by start-host.sh (run-tests.sh starts it).
     public class ViewerTests
     {
         static object Field(TechXMLForm form, string name) =>
@@ -52,6 +54,69 @@ namespace Tests
                 string shown = ((RichTextBox)Field(form, "requestViewRichTextBox")).Text;
                 Assert.Equal(System.IO.File.ReadAllText(Application.StartupPath + "/requests/net_mim_write.xml").Replace("\r\n", "\n").TrimEnd(),
                              shown.Replace("\r\n", "\n").TrimEnd());
+            }
+        }
+    
+
+        // Picks the request and the first service of the combo, clicks the button (its private handler)
+        // and returns the text of the message box the form showed, if any: a timer closes it, since
+        // MessageBox.Show waits for a click.
+        static string Call(TechXMLForm form, string request, string combo, string urls, string handler)
+        {
+            if (request != null)
+                ((ListBox)Field(form, "requestListBox")).SelectedItem = request;
+            ((ComboBox)Field(form, combo)).SelectedIndex = 0;
+            ArrayList list = (ArrayList)Field(form, urls);
+            string port = Environment.GetEnvironmentVariable("PORT");
+            if (port != null)
+                list[0] = ((string)list[0]).Replace("localhost:8080", "localhost:" + port);
+            string shown = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            typeof(TechXMLForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            timer.Stop();
+            return shown;
+        }
+
+        [Theory]
+        [InlineData(@"\requests\net_mim_query.xml", "webServiceListComboBox", "wsArrayList", "callWSButton_Click", "mim_query_ack", 0)]
+        [InlineData(@"\requests\net_mim_write.xml", "webServiceListComboBox", "wsArrayList", "callWSButton_Click", "mim_write_ack", 2)]
+        [InlineData(@"\requests\xmldoc_mim_query.xml", "wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click", "mim_query_ack", 0)]
+        [InlineData(@"\requests\xmldoc_mim_write.xml", "wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click", "mim_write_ack", 1)]
+        public void EachButtonShowsTheServicesAcknowledgementOfTheRequest(string request, string combo, string urls, string handler, string ack, int rows)
+        {
+            using (TechXMLForm form = new TechXMLForm())
+            {
+                Assert.Null(Call(form, request, combo, urls, handler));
+                XmlDocument sent = new XmlDocument();
+                sent.LoadXml(((RichTextBox)Field(form, "requestViewRichTextBox")).Text);
+                XmlDocument reply = new XmlDocument();
+                reply.LoadXml(((Control)Field(form, "xmlWebBrowser")).Text);
+                XmlNode header = reply.SelectSingleNode("//*[local-name()='" + ack + "']/*[local-name()='header']");
+                Assert.Equal(sent.SelectSingleNode("//*[local-name()='header']/@session_id").Value, header.Attributes["session_id"].Value);
+                XmlNode status = header.SelectSingleNode("../*[local-name()='status']");
+                Assert.Equal("true", status.Attributes["success"].Value);
+                Assert.Equal(rows.ToString(), status.Attributes["row_count"].Value);
+            }
+        }
+
+        [Theory]
+        [InlineData("webServiceListComboBox", "wsArrayList", "callWSButton_Click")]
+        [InlineData("wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click")]
+        public void ARequestNoCallKnowsShowsTheFormsMessageBox(string combo, string urls, string handler)
+        {
+            using (TechXMLForm form = new TechXMLForm())
+            {
+                ((RichTextBox)Field(form, "requestViewRichTextBox")).Text = "<?xml version=\"1.0\"?>\n<mim_read><header session_id=\"x\" /></mim_read>";
+                Assert.NotNull(Call(form, null, combo, urls, handler));
             }
         }
     }

@@ -344,14 +344,14 @@ namespace TechXML_GeneralWSApp {
                      //Call the WS, serialize it into an XML doc, then load into returnDoc
                      WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult queryResult = new WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult();
 
-                     // The query is deserialized with the queryCDEMim_query serializer, and the
-                     // same serializer is reused below to write the result.
+                     // The query is deserialized with the queryCDEMim_query serializer; the result
+                     // is written with the serializer of its own type.
                      queryResult = ws.queryCDE(query);
 
                      System.Xml.XmlWriter writerer =
                      new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
                      System.Text.Encoding.UTF8);
-                     s.Serialize(writerer, queryResult);
+                     new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult)).Serialize(writerer, queryResult);
                      writerer.Close();
                      // The reply goes through a temporary file instead of staying in memory, so
                      // the file is overwritten on every call.
@@ -367,15 +367,14 @@ namespace TechXML_GeneralWSApp {
                     write = (WindowsApplication2.Net_CDELite.writeCDEMim_write)
                     s2.Deserialize(xmlReader2);
 
-                    // In the write branch the web service is never called. A freshly constructed
-                    // writeCDEMim_write is serialized and shown in its place.
-                    WindowsApplication2.Net_CDELite.writeCDEMim_write writeResult=
-                         new WindowsApplication2.Net_CDELite.writeCDEMim_write();
+                    //Call the WS and write its result the same way as the query's.
+                    WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult writeResult=
+                         ws.writeCDE(write);
 
                     System.Xml.XmlWriter writerer2 =
                       new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
                       System.Text.Encoding.UTF8);
-                    s2.Serialize(writerer2, writeResult);
+                    new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult)).Serialize(writerer2, writeResult);
                     writerer2.Close();
 
                     returnDoc.Load(Application.StartupPath+"reqDoc.xml");
