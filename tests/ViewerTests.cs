@@ -91,11 +91,14 @@ namespace Tests
         [InlineData(@"\requests\net_mim_write.xml", "webServiceListComboBox", "wsArrayList", "callWSButton_Click", "mim_write_ack", 2)]
         [InlineData(@"\requests\xmldoc_mim_query.xml", "wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click", "mim_query_ack", 0)]
         [InlineData(@"\requests\xmldoc_mim_write.xml", "wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click", "mim_write_ack", 1)]
+        [InlineData(@"\requests\java_mim_query.xml", "javaComboBox", "wsJavaArrayList", "callJavaWSBtn_Click", "mim_query_ack", 0)]
+        [InlineData(@"\requests\java_mim_write.xml", "javaComboBox", "wsJavaArrayList", "callJavaWSBtn_Click", "mim_write_ack", 1)]
         public void EachButtonShowsTheServicesAcknowledgementOfTheRequest(string request, string combo, string urls, string handler, string ack, int rows)
         {
             using (TechXMLForm form = new TechXMLForm())
             {
-                Assert.Null(Call(form, request, combo, urls, handler));
+                string box = Call(form, request, combo, urls, handler);
+                Assert.True(box == null, box);
                 XmlDocument sent = new XmlDocument();
                 sent.LoadXml(((RichTextBox)Field(form, "requestViewRichTextBox")).Text);
                 XmlDocument reply = new XmlDocument();
@@ -111,6 +114,7 @@ namespace Tests
         [Theory]
         [InlineData("webServiceListComboBox", "wsArrayList", "callWSButton_Click")]
         [InlineData("wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click")]
+        [InlineData("javaComboBox", "wsJavaArrayList", "callJavaWSBtn_Click")]
         public void ARequestNoCallKnowsShowsTheFormsMessageBox(string combo, string urls, string handler)
         {
             using (TechXMLForm form = new TechXMLForm())

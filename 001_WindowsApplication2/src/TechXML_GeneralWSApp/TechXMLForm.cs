@@ -397,7 +397,50 @@ namespace TechXML_GeneralWSApp {
         }
 
         private void callJavaWSBtn_Click(object sender, System.EventArgs e) {
+            //This code is for when we make a JAVA WS call.
+            String wsFileName = null;
+            int wsCBoxInd = this.javaComboBox.SelectedIndex;
+            wsFileName=  wsJavaArrayList[wsCBoxInd].ToString();
 
+            WindowsApplication2.localhost_java.DiagManagementServices javaWS = new WindowsApplication2.localhost_java.DiagManagementServices();
+            javaWS.Url = wsFileName;
+            XmlDocument returnDoc = new XmlDocument();
+            XmlDocument requestDoc = new XmlDocument();
+            requestDoc.LoadXml(this.requestViewRichTextBox.Text);
+
+            //Call the proper WS service method based on the root element of the request XML.
+            String rootElementName = requestDoc.FirstChild.NextSibling.Name;
+            System.Xml.Serialization.XmlSerializer s = null;
+            object result = null;
+
+             try {
+                 if (rootElementName.Equals("mim_query")) {
+                     s = new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.localhost_java.mim_query));
+                     result = javaWS.QueryCDE((WindowsApplication2.localhost_java.mim_query)
+                         s.Deserialize(new XmlNodeReader(requestDoc)));
+                 }
+                 else if (rootElementName.Equals("mim_write")) {
+                     s = new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.localhost_java.mim_write));
+                     result = javaWS.WriteCDE((WindowsApplication2.localhost_java.mim_write)
+                         s.Deserialize(new XmlNodeReader(requestDoc)));
+                 }
+                 //Serialize the reply into an XML doc, then load into returnDoc. With any other root
+                 // name returnDoc stays empty, and saving it throws into the message box.
+                 if (s != null) {
+                     System.Xml.XmlWriter writerer =
+                     new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
+                     System.Text.Encoding.UTF8);
+                     s.Serialize(writerer, result);
+                     writerer.Close();
+                     returnDoc.Load(Application.StartupPath+"reqDoc.xml");
+                 }
+                 returnDoc.Save(Application.StartupPath+"returnDoc.xml");
+                 object Empty = null;
+                 xmlWebBrowser.Navigate(Application.StartupPath+"returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
+             }
+             catch (Exception ex) {
+                 MessageBox.Show(ex.ToString() + "--------------" + returnDoc.InnerXml);
+             }
         }
 
         private void netXmlDocBtn_Click(object sender, System.EventArgs e) {
