@@ -344,14 +344,14 @@ namespace TechXML_GeneralWSApp {
                      //Call the WS, serialize it into an XML doc, then load into returnDoc
                      WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult queryResult = new WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult();
 
-                     // The query is deserialized with the queryCDEMim_query serializer, and the
-                     // same serializer is reused below to write the result.
+                     // The query is deserialized with the queryCDEMim_query serializer; the result
+                     // is written with the serializer of its own type.
                      queryResult = ws.queryCDE(query);
 
                      System.Xml.XmlWriter writerer =
                      new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
                      System.Text.Encoding.UTF8);
-                     s.Serialize(writerer, queryResult);
+                     new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult)).Serialize(writerer, queryResult);
                      writerer.Close();
                      // The reply goes through a temporary file instead of staying in memory, so
                      // the file is overwritten on every call.
@@ -367,15 +367,14 @@ namespace TechXML_GeneralWSApp {
                     write = (WindowsApplication2.Net_CDELite.writeCDEMim_write)
                     s2.Deserialize(xmlReader2);
 
-                    // In the write branch the web service is never called. A freshly constructed
-                    // writeCDEMim_write is serialized and shown in its place.
-                    WindowsApplication2.Net_CDELite.writeCDEMim_write writeResult=
-                         new WindowsApplication2.Net_CDELite.writeCDEMim_write();
+                    //Call the WS and write its result the same way as the query's.
+                    WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult writeResult=
+                         ws.writeCDE(write);
 
                     System.Xml.XmlWriter writerer2 =
                       new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
                       System.Text.Encoding.UTF8);
-                    s2.Serialize(writerer2, writeResult);
+                    new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult)).Serialize(writerer2, writeResult);
                     writerer2.Close();
 
                     returnDoc.Load(Application.StartupPath+"reqDoc.xml");
@@ -398,7 +397,50 @@ namespace TechXML_GeneralWSApp {
         }
 
         private void callJavaWSBtn_Click(object sender, System.EventArgs e) {
+            //This code is for when we make a JAVA WS call.
+            String wsFileName = null;
+            int wsCBoxInd = this.javaComboBox.SelectedIndex;
+            wsFileName=  wsJavaArrayList[wsCBoxInd].ToString();
 
+            WindowsApplication2.localhost_java.DiagManagementServices javaWS = new WindowsApplication2.localhost_java.DiagManagementServices();
+            javaWS.Url = wsFileName;
+            XmlDocument returnDoc = new XmlDocument();
+            XmlDocument requestDoc = new XmlDocument();
+            requestDoc.LoadXml(this.requestViewRichTextBox.Text);
+
+            //Call the proper WS service method based on the root element of the request XML.
+            String rootElementName = requestDoc.FirstChild.NextSibling.Name;
+            System.Xml.Serialization.XmlSerializer s = null;
+            object result = null;
+
+             try {
+                 if (rootElementName.Equals("mim_query")) {
+                     s = new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.localhost_java.mim_query));
+                     result = javaWS.QueryCDE((WindowsApplication2.localhost_java.mim_query)
+                         s.Deserialize(new XmlNodeReader(requestDoc)));
+                 }
+                 else if (rootElementName.Equals("mim_write")) {
+                     s = new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.localhost_java.mim_write));
+                     result = javaWS.WriteCDE((WindowsApplication2.localhost_java.mim_write)
+                         s.Deserialize(new XmlNodeReader(requestDoc)));
+                 }
+                 //Serialize the reply into an XML doc, then load into returnDoc. With any other root
+                 // name returnDoc stays empty, and saving it throws into the message box.
+                 if (s != null) {
+                     System.Xml.XmlWriter writerer =
+                     new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
+                     System.Text.Encoding.UTF8);
+                     s.Serialize(writerer, result);
+                     writerer.Close();
+                     returnDoc.Load(Application.StartupPath+"reqDoc.xml");
+                 }
+                 returnDoc.Save(Application.StartupPath+"returnDoc.xml");
+                 object Empty = null;
+                 xmlWebBrowser.Navigate(Application.StartupPath+"returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
+             }
+             catch (Exception ex) {
+                 MessageBox.Show(ex.ToString() + "--------------" + returnDoc.InnerXml);
+             }
         }
 
         private void netXmlDocBtn_Click(object sender, System.EventArgs e) {
