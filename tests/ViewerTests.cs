@@ -103,6 +103,7 @@ namespace Tests
                 sent.LoadXml(((RichTextBox)Field(form, "requestViewRichTextBox")).Text);
                 XmlDocument reply = new XmlDocument();
                 reply.LoadXml(((Control)Field(form, "xmlWebBrowser")).Text);
+                Assert.Equal(System.IO.File.ReadAllText(Application.StartupPath + "/returnDoc.xml"), ((Control)Field(form, "xmlWebBrowser")).Text);
                 XmlNode header = reply.SelectSingleNode("//*[local-name()='" + ack + "']/*[local-name()='header']");
                 Assert.Equal(sent.SelectSingleNode("//*[local-name()='header']/@session_id").Value, header.Attributes["session_id"].Value);
                 XmlNode status = header.SelectSingleNode("../*[local-name()='status']");

@@ -1401,13 +1401,13 @@ namespace WindowsApplication2.Net_CDELite {
     public enum queryCDEMim_queryMim_query_reqRecursive_baseRecursive_base_paramsReturn_class {
         
         /// <remarks/>
-        parent,
+        all,
         
         /// <remarks/>
-        child,
+        rows,
         
         /// <remarks/>
-        both,
+        info,
     }
     
     /// <remarks/>

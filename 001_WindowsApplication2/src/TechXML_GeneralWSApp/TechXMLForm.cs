@@ -349,13 +349,13 @@ namespace TechXML_GeneralWSApp {
                      queryResult = ws.queryCDE(query);
 
                      System.Xml.XmlWriter writerer =
-                     new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
+                     new System.Xml.XmlTextWriter(Application.StartupPath+"\\reqDoc.xml", 
                      System.Text.Encoding.UTF8);
                      new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult)).Serialize(writerer, queryResult);
                      writerer.Close();
                      // The reply goes through a temporary file instead of staying in memory, so
                      // the file is overwritten on every call.
-                     returnDoc.Load(Application.StartupPath+"reqDoc.xml");
+                     returnDoc.Load(Application.StartupPath+"\\reqDoc.xml");
                  }
                  else if (rootElementName.Equals("mim_write")) {
                      write = new WindowsApplication2.Net_CDELite.writeCDEMim_write();
@@ -372,21 +372,21 @@ namespace TechXML_GeneralWSApp {
                          ws.writeCDE(write);
 
                     System.Xml.XmlWriter writerer2 =
-                      new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
+                      new System.Xml.XmlTextWriter(Application.StartupPath+"\\reqDoc.xml", 
                       System.Text.Encoding.UTF8);
                     new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult)).Serialize(writerer2, writeResult);
                     writerer2.Close();
 
-                    returnDoc.Load(Application.StartupPath+"reqDoc.xml");
+                    returnDoc.Load(Application.StartupPath+"\\reqDoc.xml");
                 }
                  // Only the two matched branches fill returnDoc. With any other root name, an
                  // empty document is saved, and saving an empty XmlDocument throws, which ends up
                  // in the message box.
-                 returnDoc.Save(Application.StartupPath+"returnDoc.xml");
+                 returnDoc.Save(Application.StartupPath+"\\returnDoc.xml");
                  object Empty = null;
                  // The browser control renders the saved file from disk. Navigate needs ref
                  // arguments, so a single null object fills every optional parameter.
-                 xmlWebBrowser.Navigate(Application.StartupPath+"returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
+                 xmlWebBrowser.Navigate(Application.StartupPath+"\\returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
              }
              catch (Exception ex) {
                  // The message shows the exception and whatever XML had been loaded so far, which
@@ -428,15 +428,15 @@ namespace TechXML_GeneralWSApp {
                  // name returnDoc stays empty, and saving it throws into the message box.
                  if (s != null) {
                      System.Xml.XmlWriter writerer =
-                     new System.Xml.XmlTextWriter(Application.StartupPath+"reqDoc.xml", 
+                     new System.Xml.XmlTextWriter(Application.StartupPath+"\\reqDoc.xml", 
                      System.Text.Encoding.UTF8);
                      s.Serialize(writerer, result);
                      writerer.Close();
-                     returnDoc.Load(Application.StartupPath+"reqDoc.xml");
+                     returnDoc.Load(Application.StartupPath+"\\reqDoc.xml");
                  }
-                 returnDoc.Save(Application.StartupPath+"returnDoc.xml");
+                 returnDoc.Save(Application.StartupPath+"\\returnDoc.xml");
                  object Empty = null;
-                 xmlWebBrowser.Navigate(Application.StartupPath+"returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
+                 xmlWebBrowser.Navigate(Application.StartupPath+"\\returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
              }
              catch (Exception ex) {
                  MessageBox.Show(ex.ToString() + "--------------" + returnDoc.InnerXml);
@@ -484,9 +484,9 @@ namespace TechXML_GeneralWSApp {
                  // The reply is reparsed into a separate document so that it can be saved and
                  // shown by the browser control.
                  returnDoc.LoadXml(returnNode.OuterXml);
-                 returnDoc.Save(Application.StartupPath+"returnDoc.xml");
+                 returnDoc.Save(Application.StartupPath+"\\returnDoc.xml");
                  object Empty = null;
-                 xmlWebBrowser.Navigate(Application.StartupPath+"returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
+                 xmlWebBrowser.Navigate(Application.StartupPath+"\\returnDoc.xml", ref Empty, ref Empty, ref Empty, ref Empty);
              }
              catch (Exception ex) {
                  MessageBox.Show(ex.ToString() + "--------------" + returnDoc.InnerXml);
