@@ -159,7 +159,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_non_active_rows {
             get {
                 return this.include_non_active_rowsField;
@@ -181,7 +181,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_CRIS_ref_data_rows {
             get {
                 return this.include_CRIS_ref_data_rowsField;
@@ -204,7 +204,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_row_info_columns {
             get {
                 return this.include_row_info_columnsField;
@@ -226,7 +226,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_lc_info_columns {
             get {
                 return this.include_lc_info_columnsField;
@@ -331,7 +331,7 @@ namespace WebIE {
         private string order_byField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool count_only {
             get {
                 return this.count_onlyField;
@@ -375,7 +375,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool return_fk_tables {
             get {
                 return this.return_fk_tablesField;
@@ -397,7 +397,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool @return {
             get {
                 return this.returnField;
@@ -593,7 +593,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool count_only {
             get {
                 return this.count_onlyField;
@@ -777,7 +777,7 @@ namespace WebIE {
         private string log_file_locationField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool compress {
             get {
                 return this.compressField;
@@ -967,7 +967,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_non_active_rows {
             get {
                 return this.include_non_active_rowsField;
@@ -989,7 +989,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_CRIS_ref_data_rows {
             get {
                 return this.include_CRIS_ref_data_rowsField;
@@ -1011,7 +1011,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_row_info_columns {
             get {
                 return this.include_row_info_columnsField;
@@ -1033,7 +1033,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool include_lc_info_columns {
             get {
                 return this.include_lc_info_columnsField;
@@ -1084,7 +1084,7 @@ namespace WebIE {
         private bool row_countFieldSpecified;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool success {
             get {
                 return this.successField;
@@ -1117,7 +1117,7 @@ namespace WebIE {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public int row_count {
             get {
                 return this.row_countField;
@@ -1193,7 +1193,7 @@ namespace WebIE {
         private string log_file_locationField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool compress {
             get {
                 return this.compressField;
