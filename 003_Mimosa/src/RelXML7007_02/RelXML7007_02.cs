@@ -22,11 +22,10 @@ namespace Mimosa.RelXML7007_02 {
     
         public param param;
     
-        /// <summary>
-        /// Unlike the other acks, this one declares no row array. Rows in a reply therefore have no
-        /// field to land in, and the row class below is not reachable from it.
-        /// </summary>
         public status status;
+    
+        [System.Xml.Serialization.XmlElementAttribute("row")]
+        public row[] row;
     }
 
     [System.Xml.Serialization.XmlRootAttribute("header", Namespace="http://www.mimosa.org/TechXMLV3-1/mim_7007_02", IsNullable=false)]
