@@ -1850,7 +1850,7 @@ namespace WindowsApplication2.localhost_java {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("ssg_ev_sg_func_linkite")]
+        [System.Xml.Serialization.XmlElementAttribute("sg_ev_sg_func_link")]
         public sg_ev_sg_func_linkTYPE[] ssg_ev_sg_func_linkite {
             get {
                 return this.ssg_ev_sg_func_linkiteField;
@@ -1940,7 +1940,7 @@ namespace WindowsApplication2.localhost_java {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("sias_hyp_eventte")]
+        [System.Xml.Serialization.XmlElementAttribute("as_hyp_event")]
         public as_hyp_eventTYPE[] sias_hyp_eventte {
             get {
                 return this.sias_hyp_eventteField;
@@ -2810,7 +2810,7 @@ namespace WindowsApplication2.localhost_java {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("sitwork_order_audite")]
+        [System.Xml.Serialization.XmlElementAttribute("work_order_audit")]
         public work_order_auditTYPE[] sitwork_order_audite {
             get {
                 return this.sitwork_order_auditeField;
