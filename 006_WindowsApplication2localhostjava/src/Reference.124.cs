@@ -331,7 +331,7 @@ namespace WindowsApplication2.localhost_java
 
         private as_typ_hyp_ev_linkQUERYTYPE as_typ_hyp_ev_linkField;
 
-        private meas_sample_childQUERYTYPE mloc_type_childField;
+        private mloc_type_childQUERYTYPE mloc_type_childField;
 
         private model_hyp_ev_linkQUERYTYPE model_hyp_ev_linkField;
 
@@ -513,7 +513,7 @@ namespace WindowsApplication2.localhost_java
             }
         }
 
-        public meas_sample_childQUERYTYPE mloc_type_child
+        public mloc_type_childQUERYTYPE mloc_type_child
         {
             get
             {

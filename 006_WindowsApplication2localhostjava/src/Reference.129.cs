@@ -817,7 +817,7 @@ namespace WindowsApplication2.localhost_java {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
     public partial class recursive_base_rows {
         
-        private segmentQUERYTYPE meas_sampleField;
+        private meas_sampleQUERYTYPE meas_sampleField;
         
         private segment_typeQUERYTYPE segment_typeField;
         
@@ -865,7 +865,7 @@ namespace WindowsApplication2.localhost_java {
         
         private segmentQUERYTYPE segmentField;
         
-        public segmentQUERYTYPE meas_sample {
+        public meas_sampleQUERYTYPE meas_sample {
             get {
                 return this.meas_sampleField;
             }

@@ -97,9 +97,8 @@ namespace WindowsApplication2.localhost {
     public class recursive_base_info {
 
         /// <summary>
-        /// Both "mloc_type_child" and "meas_sample_child" map to meas_sample_childQUERYTYPE, so the
-        /// runtime type of Item alone cannot pick the element name. XmlSerializer reads the name
-        /// from ItemElementName, and the two fields must be set together. An Item whose type does
+        /// XmlSerializer reads the element name from ItemElementName, and the two fields must be
+        /// set together. An Item whose type does
         /// not match the enum value named by ItemElementName makes serialization throw.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("asset_child", typeof(asset_childQUERYTYPE))]
@@ -107,7 +106,7 @@ namespace WindowsApplication2.localhost {
         [System.Xml.Serialization.XmlElementAttribute("as_hyp_event_link", typeof(as_hyp_event_linkQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("as_network_connect", typeof(as_network_connectQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("as_prop_ev_link", typeof(as_prop_ev_linkQUERYTYPE))]
-        [System.Xml.Serialization.XmlElementAttribute("mloc_type_child", typeof(meas_sample_childQUERYTYPE))]
+        [System.Xml.Serialization.XmlElementAttribute("mloc_type_child", typeof(mloc_type_childQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("as_typ_hyp_ev_link", typeof(as_typ_hyp_ev_linkQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("asset_type_child", typeof(asset_type_childQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("event_type_child", typeof(event_type_childQUERYTYPE))]

@@ -686,7 +686,7 @@ namespace WindowsApplication2.localhost {
     public class recursive_base_rows {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("segment_event", typeof(segment_eventQUERYTYPE))]
-        [System.Xml.Serialization.XmlElementAttribute("meas_sample", typeof(segmentQUERYTYPE))]
+        [System.Xml.Serialization.XmlElementAttribute("meas_sample", typeof(meas_sampleQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("asset_type", typeof(asset_typeQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("meas_event", typeof(meas_eventQUERYTYPE))]
         [System.Xml.Serialization.XmlElementAttribute("as_typ_hyp_event", typeof(as_typ_hyp_eventQUERYTYPE))]

@@ -642,11 +642,7 @@ namespace WindowsApplication2.localhost_java
 	[XmlType(Namespace = "http://www.mimosa.org/TechCDEV3-1/query")]
 	public class recursive_base_rows
 	{
-		/// <summary>
-		/// Typed as segmentQUERYTYPE, the same type as the segment member below; both serialize
-		/// through the same class under different element names.
-		/// </summary>
-		public segmentQUERYTYPE meas_sample;
+		public meas_sampleQUERYTYPE meas_sample;
 		public segment_typeQUERYTYPE segment_type;
 		public meas_eventQUERYTYPE meas_event;
 		public asset_typeQUERYTYPE asset_type;
@@ -675,9 +671,6 @@ namespace WindowsApplication2.localhost_java
 		{
 		}
 	}
-	/// <summary>
-	/// Also used by recursive_base_rows for both its meas_sample and segment members.
-	/// </summary>
 	[XmlType(Namespace = "http://www.mimosa.org/TechCDEV3-1/query")]
 	public class segmentQUERYTYPE
 	{

@@ -368,8 +368,7 @@ namespace WindowsApplication2.localhost_java {
     
     /// <summary>
     /// Each field is an optional child element, emitted only when non-null and in declaration
-    /// order. The element name comes from the field name, not the type. That is why mloc_type_child
-    /// and meas_sample_child share a type but appear under different element names.
+    /// order. The element name comes from the field name, not the type.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
         public class recursive_base_info {
@@ -386,11 +385,7 @@ namespace WindowsApplication2.localhost_java {
         public work_order_childQUERYTYPE work_order_child;
         public asset_childQUERYTYPE asset_child;
         public as_typ_hyp_ev_linkQUERYTYPE as_typ_hyp_ev_link;
-        /// <summary>
-        /// The element name here is mloc_type_child, while the declared type is
-        /// meas_sample_childQUERYTYPE.
-        /// </summary>
-        public meas_sample_childQUERYTYPE mloc_type_child;
+        public mloc_type_childQUERYTYPE mloc_type_child;
         public model_hyp_ev_linkQUERYTYPE model_hyp_ev_link;
         public meas_loc_assocQUERYTYPE meas_loc_assoc;
         public as_network_connectQUERYTYPE as_network_connect;
