@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using System.Xml.Serialization;
 using TechXML_GeneralWSApp;
 using Xunit;
 
@@ -110,6 +111,29 @@ namespace Tests
                 Assert.Equal("true", status.Attributes["success"].Value);
                 Assert.Equal(rows.ToString(), status.Attributes["row_count"].Value);
             }
+        }
+
+        // The Java call reads the request and writes the reply with the proxy's mim_query serializer: a
+        // recursive query's meas_sample and mloc_type_child keep their own attributes, and a reply's rows keep their elements.
+        [Fact]
+        public void TheJavaCallsSerializerKeepsRecursiveQueriesAndReplyRows()
+        {
+            const string query = "http://www.mimosa.org/TechCDEV3-1/query";
+            XmlDocument message = new XmlDocument();
+            message.LoadXml("<mim_query><mim_query_req xmlns='" + query + "'><header session_id='java-query-2' /><recursive_base>"
+                + "<recursive_base_rows><meas_sample meas_loc_site='0A' /></recursive_base_rows>"
+                + "<recursive_base_info><mloc_type_child child_ml_db_site='0B' /></recursive_base_info></recursive_base></mim_query_req>"
+                + "<mim_query_ack xmlns='" + query + "'><row><sg_ev_sg_func_link /><as_hyp_event /><work_order_audit /></row></mim_query_ack></mim_query>");
+            XmlSerializer s = new XmlSerializer(typeof(WindowsApplication2.localhost_java.mim_query));
+            System.IO.StringWriter written = new System.IO.StringWriter();
+            s.Serialize(written, s.Deserialize(new XmlNodeReader(message)));
+            XmlDocument back = new XmlDocument();
+            back.LoadXml(written.ToString());
+            XmlNamespaceManager ns = new XmlNamespaceManager(back.NameTable);
+            ns.AddNamespace("q", query);
+            foreach (string path in new[] { "//q:meas_sample/@meas_loc_site", "//q:mloc_type_child/@child_ml_db_site",
+                                            "//q:row/q:sg_ev_sg_func_link", "//q:row/q:as_hyp_event", "//q:row/q:work_order_audit" })
+                Assert.True(back.SelectSingleNode(path, ns) != null, path);
         }
 
         [Theory]
