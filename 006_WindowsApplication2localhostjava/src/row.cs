@@ -163,7 +163,7 @@ namespace WindowsApplication2.localhost_java {
         private sg_type_functionTYPE[] sg_type_functionField;
         private as_type_functionTYPE[] as_type_functionField;
         private model_functionTYPE[] model_functionField;
-        private sg_ev_sg_func_linkTYPE[] ssg_ev_sg_func_linkiteField;
+        private sg_ev_sg_func_linkTYPE[] sg_ev_sg_func_linkField;
         private as_ev_as_func_linkTYPE[] as_ev_as_func_linkField;
         private sg_event_num_dataTYPE[] sg_event_num_dataField;
         private as_event_num_dataTYPE[] as_event_num_dataField;
@@ -172,7 +172,7 @@ namespace WindowsApplication2.localhost_java {
         private segment_event_linkTYPE[] segment_event_linkField;
         private asset_event_linkTYPE[] asset_event_linkField;
         private sg_hyp_eventTYPE[] sg_hyp_eventField;
-        private as_hyp_eventTYPE[] sias_hyp_eventteField;
+        private as_hyp_eventTYPE[] as_hyp_eventField;
         private sg_typ_hyp_eventTYPE[] sg_typ_hyp_eventField;
         private as_typ_hyp_eventTYPE[] as_typ_hyp_eventField;
         private model_hyp_eventTYPE[] model_hyp_eventField;
@@ -259,7 +259,7 @@ namespace WindowsApplication2.localhost_java {
         private work_order_childTYPE[] work_order_childField;
         private work_order_num_dataTYPE[] work_order_num_dataField;
         private work_order_chr_dataTYPE[] work_order_chr_dataField;
-        private work_order_auditTYPE[] sitwork_order_auditeField;
+        private work_order_auditTYPE[] work_order_auditField;
         private work_order_stepTYPE[] work_order_stepField;
         private wo_step_num_dataTYPE[] wo_step_num_dataField;
         private wo_step_chr_dataTYPE[] wo_step_chr_dataField;
@@ -1851,12 +1851,12 @@ namespace WindowsApplication2.localhost_java {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("sg_ev_sg_func_link")]
-        public sg_ev_sg_func_linkTYPE[] ssg_ev_sg_func_linkite {
+        public sg_ev_sg_func_linkTYPE[] sg_ev_sg_func_link {
             get {
-                return this.ssg_ev_sg_func_linkiteField;
+                return this.sg_ev_sg_func_linkField;
             }
             set {
-                this.ssg_ev_sg_func_linkiteField = value;
+                this.sg_ev_sg_func_linkField = value;
             }
         }
 
@@ -1941,12 +1941,12 @@ namespace WindowsApplication2.localhost_java {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("as_hyp_event")]
-        public as_hyp_eventTYPE[] sias_hyp_eventte {
+        public as_hyp_eventTYPE[] as_hyp_event {
             get {
-                return this.sias_hyp_eventteField;
+                return this.as_hyp_eventField;
             }
             set {
-                this.sias_hyp_eventteField = value;
+                this.as_hyp_eventField = value;
             }
         }
 
@@ -2811,12 +2811,12 @@ namespace WindowsApplication2.localhost_java {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("work_order_audit")]
-        public work_order_auditTYPE[] sitwork_order_audite {
+        public work_order_auditTYPE[] work_order_audit {
             get {
-                return this.sitwork_order_auditeField;
+                return this.work_order_auditField;
             }
             set {
-                this.sitwork_order_auditeField = value;
+                this.work_order_auditField = value;
             }
         }
 
