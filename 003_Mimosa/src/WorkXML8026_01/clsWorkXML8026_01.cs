@@ -526,12 +526,7 @@ namespace Mimosa.WorkXML8026_01
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mimosa.org/TechXMLV3-1/mim_8026_01")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_8026_01", IsNullable=false)]
     public partial class row {
-         /// <summary>
-         /// The element name is set explicitly, so this is read and written as
-         /// as_completed_work, not ol_completed_work.
-         /// </summary>
-         [System.Xml.Serialization.XmlElementAttribute("as_completed_work")]
-         public as_completed_workTYPE ol_completed_work;
+         public as_completed_workTYPE as_completed_work;
 
          public work_task_typeTYPE work_task_type;
 
