@@ -65,25 +65,25 @@ namespace Mimosa.RegistryServices
             // matches the request schema, mark it failed with the "not implemented" code and text,
             // and hand the caller's own request object back with that acknowledgement as its Item.
             // Whatever else the caller put in the envelope is returned unchanged beside it.
-            query_enterprise_ack assembly = new query_enterprise_ack();
+            query_enterprise_ack ack = new query_enterprise_ack();
             // Each schema namespace declares its own status type, so this has to be the
             // RegXML5000_02 status. A status from another namespace is a different type and will
             // not compile here, even though the fields have the same names.
-            assembly.status = new Mimosa.RegXML5000_02.status();
+            ack.status = new Mimosa.RegXML5000_02.status();
             // The caller must check success before reading anything else in the reply. It is
             // always false here, so no field of the acknowledgement besides status is filled in.
-            assembly.status.success = false;
+            ack.status.success = false;
             // The code combines the default database site with the error number. Every operation
             // therefore reports the same code, whatever site the request names.
-            assembly.status.message_code = Utility.BuildMessageCode
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
             // The message text is looked up by casting the enum value to int. Utility.ErrorStrings
             // must keep one entry per ErrorCodes value, in the same order, or the text will not
             // match the code.
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
             // Assigning Item replaces whatever the request carried there. The query content the
             // caller sent is not in the reply.
-            queryEnterprises.Item = assembly;
+            queryEnterprises.Item = ack;
             // The input object itself is returned, not a copy, so any change made to it above is
             // the response.
             return queryEnterprises;
@@ -98,16 +98,16 @@ namespace Mimosa.RegistryServices
             EnableSession = false)]
         public mim_5001 QuerySites(mim_5001 querySites)
         {
-            query_site_ack assembly = new query_site_ack();
+            query_site_ack ack = new query_site_ack();
             // This status comes from the RegXML5001_05 namespace, which differs in version suffix
             // from most of the others. It must follow the namespace of the acknowledgement type,
             // not a common one.
-            assembly.status = new Mimosa.RegXML5001_05.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            ack.status = new Mimosa.RegXML5001_05.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySites.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySites.Item = ack;
             return querySites;
         }
 
@@ -119,13 +119,13 @@ namespace Mimosa.RegistryServices
             // The request and the acknowledgement both belong to the RegXML5002_02 schema.
             // Assigning an acknowledgement from another schema to Item would not match the element
             // type the envelope accepts.
-            query_site_db_ack assembly = new query_site_db_ack();
-            assembly.status = new Mimosa.RegXML5002_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_site_db_ack ack = new query_site_db_ack();
+            ack.status = new Mimosa.RegXML5002_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryDatabases.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryDatabases.Item = ack;
             return queryDatabases;
         }
 
@@ -135,13 +135,13 @@ namespace Mimosa.RegistryServices
         {
             // Same failed "not implemented" reply as QueryEnterprises, built from the
             // RegXML5003_03 schema types.
-            query_man_ack assembly = new query_man_ack();
-            assembly.status = new Mimosa.RegXML5003_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_man_ack ack = new query_man_ack();
+            ack.status = new Mimosa.RegXML5003_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryManufacturers.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryManufacturers.Item = ack;
             return queryManufacturers;
         }
 
@@ -151,13 +151,13 @@ namespace Mimosa.RegistryServices
         public mim_5004 QuerySegments(mim_5004 querySegments)
         {
             // Same failed "not implemented" reply, built from the RegXML5004_02 schema types.
-            query_sg_ack assembly = new query_sg_ack();
-            assembly.status = new Mimosa.RegXML5004_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_ack ack = new query_sg_ack();
+            ack.status = new Mimosa.RegXML5004_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegments.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegments.Item = ack;
             return querySegments;
         }
 
@@ -167,13 +167,13 @@ namespace Mimosa.RegistryServices
         public mim_5005 QueryAssets(mim_5005 queryAssets)
         {
             // Same failed "not implemented" reply, built from the RegXML5005_02 schema types.
-            query_as_ack assembly = new query_as_ack();
-            assembly.status = new Mimosa.RegXML5005_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_ack ack = new query_as_ack();
+            ack.status = new Mimosa.RegXML5005_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssets.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssets.Item = ack;
             return queryAssets;
         }
 
@@ -183,13 +183,13 @@ namespace Mimosa.RegistryServices
         public mim_5006 QueryModels(mim_5006 queryModels)
         {
             // Same failed "not implemented" reply, built from the RegXML5006_03 schema types.
-            query_md_ack assembly = new query_md_ack();
-            assembly.status = new Mimosa.RegXML5006_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_ack ack = new query_md_ack();
+            ack.status = new Mimosa.RegXML5006_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModels.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModels.Item = ack;
             return queryModels;
         }
 
@@ -199,13 +199,13 @@ namespace Mimosa.RegistryServices
         public mim_5007 QueryOrderedLists(mim_5007 queryOrderedLists)
         {
             // Same failed "not implemented" reply, built from the RegXML5007_02 schema types.
-            query_ordered_list_ack assembly = new query_ordered_list_ack();
-            assembly.status = new Mimosa.RegXML5007_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_ordered_list_ack ack = new query_ordered_list_ack();
+            ack.status = new Mimosa.RegXML5007_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryOrderedLists.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryOrderedLists.Item = ack;
             return queryOrderedLists;
         }
 
@@ -215,13 +215,13 @@ namespace Mimosa.RegistryServices
         public mim_5008 QueryAgents(mim_5008 queryAgents)
         {
             // Same failed "not implemented" reply, built from the RegXML5008_02 schema types.
-            query_agent_ack assembly = new query_agent_ack();
-            assembly.status = new Mimosa.RegXML5008_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_agent_ack ack = new query_agent_ack();
+            ack.status = new Mimosa.RegXML5008_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAgents.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAgents.Item = ack;
             return queryAgents;
         }
 
@@ -232,13 +232,13 @@ namespace Mimosa.RegistryServices
         {
             // Same failed "not implemented" reply, built from the RegXML5009_02 schema types. The
             // parent segment given in the request is not read.
-            query_sg_children_ack assembly = new query_sg_children_ack();
-            assembly.status = new Mimosa.RegXML5009_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_children_ack ack = new query_sg_children_ack();
+            ack.status = new Mimosa.RegXML5009_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentChildren.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentChildren.Item = ack;
             return querySegmentChildren;
         }
 
@@ -249,13 +249,13 @@ namespace Mimosa.RegistryServices
         {
             // Same failed "not implemented" reply, built from the RegXML5010_02 schema types. The
             // asset given in the request is not read.
-            query_as_children_ack assembly = new query_as_children_ack();
-            assembly.status = new Mimosa.RegXML5010_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_children_ack ack = new query_as_children_ack();
+            ack.status = new Mimosa.RegXML5010_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetChildren.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetChildren.Item = ack;
             return queryAssetChildren;
         }
 
@@ -265,13 +265,13 @@ namespace Mimosa.RegistryServices
         public mim_5011 QueryModelChildren(mim_5011 queryModelChildren)
         {
             // Same failed "not implemented" reply, built from the RegXML5011_03 schema types.
-            query_md_children_ack assembly = new query_md_children_ack();
-            assembly.status = new Mimosa.RegXML5011_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_children_ack ack = new query_md_children_ack();
+            ack.status = new Mimosa.RegXML5011_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelChildren.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelChildren.Item = ack;
             return queryModelChildren;
         }
 
@@ -283,13 +283,13 @@ namespace Mimosa.RegistryServices
             // The blob variants use their own acknowledgement types, separate from the plain
             // children queries. Their status type also comes from their own namespace,
             // RegXML5012_02.
-            query_sg_children_with_blob_ack assembly = new query_sg_children_with_blob_ack();
-            assembly.status = new Mimosa.RegXML5012_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_children_with_blob_ack ack = new query_sg_children_with_blob_ack();
+            ack.status = new Mimosa.RegXML5012_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentChildrenWithBlob.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentChildrenWithBlob.Item = ack;
             return querySegmentChildrenWithBlob;
         }
 
@@ -299,13 +299,13 @@ namespace Mimosa.RegistryServices
         public mim_5013 QueryAssetChildrenWithBlob(mim_5013 queryAssetChildrenWithBlob)
         {
             // Same failed "not implemented" reply, built from the RegXML5013_02 schema types.
-            query_as_children_with_blob_ack assembly = new query_as_children_with_blob_ack();
-            assembly.status = new Mimosa.RegXML5013_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_children_with_blob_ack ack = new query_as_children_with_blob_ack();
+            ack.status = new Mimosa.RegXML5013_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetChildrenWithBlob.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetChildrenWithBlob.Item = ack;
             return queryAssetChildrenWithBlob;
         }
 
@@ -315,13 +315,13 @@ namespace Mimosa.RegistryServices
         public mim_5014 QueryModelChildrenWithBlob(mim_5014 queryModelChildrenWithBlob)
         {
             // Same failed "not implemented" reply, built from the RegXML5014_03 schema types.
-            query_md_children_with_blob_ack assembly = new query_md_children_with_blob_ack();
-            assembly.status = new Mimosa.RegXML5014_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_children_with_blob_ack ack = new query_md_children_with_blob_ack();
+            ack.status = new Mimosa.RegXML5014_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelChildrenWithBlob.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelChildrenWithBlob.Item = ack;
             return queryModelChildrenWithBlob;
         }
 
@@ -331,13 +331,13 @@ namespace Mimosa.RegistryServices
         public mim_5015 QuerySegmentParents(mim_5015 querySegmentParents)
         {
             // Same failed "not implemented" reply, built from the RegXML5015_02 schema types.
-            query_sg_parent_ack assembly = new query_sg_parent_ack();
-            assembly.status = new Mimosa.RegXML5015_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_parent_ack ack = new query_sg_parent_ack();
+            ack.status = new Mimosa.RegXML5015_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentParents.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentParents.Item = ack;
             return querySegmentParents;
         }
 
@@ -347,13 +347,13 @@ namespace Mimosa.RegistryServices
         public mim_5016 QueryAssetParents(mim_5016 queryAssetParents)
         {
             // Same failed "not implemented" reply, built from the RegXML5016_02 schema types.
-            query_as_parent_ack assembly = new query_as_parent_ack();
-            assembly.status = new Mimosa.RegXML5016_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_parent_ack ack = new query_as_parent_ack();
+            ack.status = new Mimosa.RegXML5016_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetParents.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetParents.Item = ack;
             return queryAssetParents;
         }
 
@@ -363,13 +363,13 @@ namespace Mimosa.RegistryServices
         public mim_5017 QueryModelParents(mim_5017 queryModelParents)
         {
             // Same failed "not implemented" reply, built from the RegXML5017_03 schema types.
-            query_md_parent_ack assembly = new query_md_parent_ack();
-            assembly.status = new Mimosa.RegXML5017_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_parent_ack ack = new query_md_parent_ack();
+            ack.status = new Mimosa.RegXML5017_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelParents.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelParents.Item = ack;
             return queryModelParents;
         }
 
@@ -379,13 +379,13 @@ namespace Mimosa.RegistryServices
         public mim_5018 QuerySegmentsBySegmentType(mim_5018 querySegmentsBySegmentType)
         {
             // Same failed "not implemented" reply, built from the RegXML5018_02 schema types.
-            query_sg_by_sg_type_ack assembly = new query_sg_by_sg_type_ack();
-            assembly.status = new Mimosa.RegXML5018_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_by_sg_type_ack ack = new query_sg_by_sg_type_ack();
+            ack.status = new Mimosa.RegXML5018_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentsBySegmentType.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentsBySegmentType.Item = ack;
             return querySegmentsBySegmentType;
         }
 
@@ -395,13 +395,13 @@ namespace Mimosa.RegistryServices
         public mim_5019 QueryAssetsByAssetType(mim_5019 queryAssetsByAssetType)
         {
             // Same failed "not implemented" reply, built from the RegXML5019_02 schema types.
-            query_as_by_as_type_ack assembly = new query_as_by_as_type_ack();
-            assembly.status = new Mimosa.RegXML5019_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_by_as_type_ack ack = new query_as_by_as_type_ack();
+            ack.status = new Mimosa.RegXML5019_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetsByAssetType.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetsByAssetType.Item = ack;
             return queryAssetsByAssetType;
         }
 
@@ -412,13 +412,13 @@ namespace Mimosa.RegistryServices
         {
             // The acknowledgement type is the one declared in the RegXML5020_03 namespace, which
             // is what the mim_5020 envelope accepts as its Item.
-            query_md_by_as_type_ack assembly = new query_md_by_as_type_ack();
-            assembly.status = new Mimosa.RegXML5020_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_by_as_type_ack ack = new query_md_by_as_type_ack();
+            ack.status = new Mimosa.RegXML5020_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelsByModelType.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelsByModelType.Item = ack;
             return queryModelsByModelType;
         }
 
@@ -428,13 +428,13 @@ namespace Mimosa.RegistryServices
         public mim_5021 QuerySegmentNumericData(mim_5021 querySegmentNumericData)
         {
             // Same failed "not implemented" reply, built from the RegXML5021_02 schema types.
-            query_sg_num_data_ack assembly = new query_sg_num_data_ack();
-            assembly.status = new Mimosa.RegXML5021_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_num_data_ack ack = new query_sg_num_data_ack();
+            ack.status = new Mimosa.RegXML5021_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentNumericData.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentNumericData.Item = ack;
             return querySegmentNumericData;
         }
 
@@ -444,13 +444,13 @@ namespace Mimosa.RegistryServices
         public mim_5022 QueryAssetNumericData(mim_5022 queryAssetNumericData)
         {
             // Same failed "not implemented" reply, built from the RegXML5022_03 schema types.
-            query_as_num_data_ack assembly = new query_as_num_data_ack();
-            assembly.status = new Mimosa.RegXML5022_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_num_data_ack ack = new query_as_num_data_ack();
+            ack.status = new Mimosa.RegXML5022_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetNumericData.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetNumericData.Item = ack;
             return queryAssetNumericData;
         }
 
@@ -460,13 +460,13 @@ namespace Mimosa.RegistryServices
         public mim_5023 QueryModelNumericData(mim_5023 queryModelNumericData)
         {
             // Same failed "not implemented" reply, built from the RegXML5023_03 schema types.
-            query_md_num_data_ack assembly = new query_md_num_data_ack();
-            assembly.status = new Mimosa.RegXML5023_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_num_data_ack ack = new query_md_num_data_ack();
+            ack.status = new Mimosa.RegXML5023_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelNumericData.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelNumericData.Item = ack;
             return queryModelNumericData;
         }
 
@@ -476,13 +476,13 @@ namespace Mimosa.RegistryServices
         public mim_5024 QuerySegmentCharacterData(mim_5024 querySegmentCharacterData)
         {
             // Same failed "not implemented" reply, built from the RegXML5024_02 schema types.
-            query_sg_chr_data_ack assembly = new query_sg_chr_data_ack();
-            assembly.status = new Mimosa.RegXML5024_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_chr_data_ack ack = new query_sg_chr_data_ack();
+            ack.status = new Mimosa.RegXML5024_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentCharacterData.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentCharacterData.Item = ack;
             return querySegmentCharacterData;
         }
 
@@ -492,13 +492,13 @@ namespace Mimosa.RegistryServices
         public mim_5025 QueryAssetCharacterData(mim_5025 queryAssetCharacterData)
         {
             // Same failed "not implemented" reply, built from the RegXML5025_02 schema types.
-            query_as_chr_data_ack assembly = new query_as_chr_data_ack();
-            assembly.status = new Mimosa.RegXML5025_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_chr_data_ack ack = new query_as_chr_data_ack();
+            ack.status = new Mimosa.RegXML5025_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetCharacterData.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetCharacterData.Item = ack;
             return queryAssetCharacterData;
         }
 
@@ -508,13 +508,13 @@ namespace Mimosa.RegistryServices
         public mim_5026 QueryModelCharacterData(mim_5026 queryModelCharacterData)
         {
             // Same failed "not implemented" reply, built from the RegXML5026_03 schema types.
-            query_md_chr_data_ack assembly = new query_md_chr_data_ack();
-            assembly.status = new Mimosa.RegXML5026_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_chr_data_ack ack = new query_md_chr_data_ack();
+            ack.status = new Mimosa.RegXML5026_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelCharacterData.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelCharacterData.Item = ack;
             return queryModelCharacterData;
         }
 
@@ -525,13 +525,13 @@ namespace Mimosa.RegistryServices
         {
             // Same failed "not implemented" reply, built from the RegXML5027_02 schema types. No
             // blob data is read or returned.
-            query_sg_blob_data_ack assembly = new query_sg_blob_data_ack();
-            assembly.status = new Mimosa.RegXML5027_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_blob_data_ack ack = new query_sg_blob_data_ack();
+            ack.status = new Mimosa.RegXML5027_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentBlobs.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentBlobs.Item = ack;
             return querySegmentBlobs;
         }
 
@@ -541,13 +541,13 @@ namespace Mimosa.RegistryServices
         public mim_5028 QueryAssetBlobs(mim_5028 queryAssetBlobs)
         {
             // Same failed "not implemented" reply, built from the RegXML5028_02 schema types.
-            query_as_blob_data_ack assembly = new query_as_blob_data_ack();
-            assembly.status = new Mimosa.RegXML5028_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_blob_data_ack ack = new query_as_blob_data_ack();
+            ack.status = new Mimosa.RegXML5028_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetBlobs.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetBlobs.Item = ack;
             return queryAssetBlobs;
         }
 
@@ -557,13 +557,13 @@ namespace Mimosa.RegistryServices
         public mim_5029 QueryModelBlobs(mim_5029 queryModelBlobs)
         {
             // Same failed "not implemented" reply, built from the RegXML5029_03 schema types.
-            query_md_blob_data_ack assembly = new query_md_blob_data_ack();
-            assembly.status = new Mimosa.RegXML5029_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_md_blob_data_ack ack = new query_md_blob_data_ack();
+            ack.status = new Mimosa.RegXML5029_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryModelBlobs.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryModelBlobs.Item = ack;
             return queryModelBlobs;
         }
 
@@ -573,13 +573,13 @@ namespace Mimosa.RegistryServices
         public mim_5030 QueryOwnerForAsset(mim_5030 queryOwnerForAsset)
         {
             // Same failed "not implemented" reply, built from the RegXML5030_02 schema types.
-            query_owner_for_as_ack assembly = new query_owner_for_as_ack();
-            assembly.status = new Mimosa.RegXML5030_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_owner_for_as_ack ack = new query_owner_for_as_ack();
+            ack.status = new Mimosa.RegXML5030_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryOwnerForAsset.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryOwnerForAsset.Item = ack;
             return queryOwnerForAsset;
         }
 
@@ -589,13 +589,13 @@ namespace Mimosa.RegistryServices
         public mim_5031 QuerySegmentsForAsset(mim_5031 querySegmentsForAsset)
         {
             // Same failed "not implemented" reply, built from the RegXML5031_02 schema types.
-            query_sg_for_as_ack assembly = new query_sg_for_as_ack();
-            assembly.status = new Mimosa.RegXML5031_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_for_as_ack ack = new query_sg_for_as_ack();
+            ack.status = new Mimosa.RegXML5031_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentsForAsset.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentsForAsset.Item = ack;
             return querySegmentsForAsset;
         }
 
@@ -605,13 +605,13 @@ namespace Mimosa.RegistryServices
         public mim_5032 QueryAssetsInSegment(mim_5032 queryAssetsInSegment)
         {
             // Same failed "not implemented" reply, built from the RegXML5032_02 schema types.
-            query_as_in_sg_ack assembly = new query_as_in_sg_ack();
-            assembly.status = new Mimosa.RegXML5032_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_in_sg_ack ack = new query_as_in_sg_ack();
+            ack.status = new Mimosa.RegXML5032_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetsInSegment.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetsInSegment.Item = ack;
             return queryAssetsInSegment;
         }
 
@@ -621,13 +621,13 @@ namespace Mimosa.RegistryServices
         public mim_5033 QuerySegmentsForAssetWithBlob(mim_5033 querySegmentsForAssetWithBlob)
         {
             // Same failed "not implemented" reply, built from the RegXML5033_02 schema types.
-            query_sg_for_as_with_blob_ack assembly = new query_sg_for_as_with_blob_ack();
-            assembly.status = new Mimosa.RegXML5033_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_sg_for_as_with_blob_ack ack = new query_sg_for_as_with_blob_ack();
+            ack.status = new Mimosa.RegXML5033_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            querySegmentsForAssetWithBlob.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            querySegmentsForAssetWithBlob.Item = ack;
             return querySegmentsForAssetWithBlob;
         }
 
@@ -637,13 +637,13 @@ namespace Mimosa.RegistryServices
         public mim_5034 QueryAssetsInSegmentWithBlob(mim_5034 queryAssetsInSegmentWithBlob)
         {
             // Same failed "not implemented" reply, built from the RegXML5034_03 schema types.
-            query_as_in_sg_with_blob_ack assembly = new query_as_in_sg_with_blob_ack();
-            assembly.status = new Mimosa.RegXML5034_03.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_in_sg_with_blob_ack ack = new query_as_in_sg_with_blob_ack();
+            ack.status = new Mimosa.RegXML5034_03.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetsInSegmentWithBlob.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetsInSegmentWithBlob.Item = ack;
             return queryAssetsInSegmentWithBlob;
         }
 
@@ -654,13 +654,13 @@ namespace Mimosa.RegistryServices
         {
             // Same failed "not implemented" reply, built from the RegXML5035_02 schema types. This
             // is the last operation in the numbered series.
-            query_as_not_in_sg_ack assembly = new query_as_not_in_sg_ack();
-            assembly.status = new Mimosa.RegXML5035_02.status();
-            assembly.status.success = false;
-            assembly.status.message_code = Utility.BuildMessageCode
+            query_as_not_in_sg_ack ack = new query_as_not_in_sg_ack();
+            ack.status = new Mimosa.RegXML5035_02.status();
+            ack.status.success = false;
+            ack.status.message_code = Utility.BuildMessageCode
                 (Utility.defaultDatabaseSite, Utility.ErrorCodes.FunctionNotImplemented);
-            assembly.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
-            queryAssetsNotInSegment.Item = assembly;
+            ack.status.message_text = Utility.ErrorStrings[(int)Utility.ErrorCodes.FunctionNotImplemented];
+            queryAssetsNotInSegment.Item = ack;
             return queryAssetsNotInSegment;
         }
 
@@ -712,7 +712,7 @@ namespace Mimosa.RegistryServices
         {
             // The reader is created but no key is read from it. Constructing it has no effect on
             // the replies above.
-            AppSettingsReader re = new AppSettingsReader();
+            AppSettingsReader settingsReader = new AppSettingsReader();
         }
     }
     /*********************************************************************************/

@@ -82,23 +82,23 @@ namespace Mimosa.TrendServices
 			// it failed with the FunctionNotImplemented code and text, store it in the request's Item, and
 			// return the request object itself. The caller therefore gets its own query or create
 			// payload back with the ack attached, not a fresh document.
-			Mimosa.TrendXML1001_02.query_mloc_ack responseType = new Mimosa.TrendXML1001_02.query_mloc_ack();
+			Mimosa.TrendXML1001_02.query_mloc_ack ack = new Mimosa.TrendXML1001_02.query_mloc_ack();
 			// The status object has to be created before its fields are set. The ack is
 			// constructed without one, and assigning success on a null status would throw.
-			responseType.status = new Mimosa.TrendXML1001_02.status();
-			responseType.status.success = false;
+			ack.status = new Mimosa.TrendXML1001_02.status();
+			ack.status.success = false;
 			// The message code is built from Utility.defaultDatabaseSite and the error code, so
 			// every operation in this service reports the same code. The text is looked up by
 			// casting the same enum value to an index into Utility.ErrorStrings, which means that
 			// array must stay in step with the ErrorCodes enum order.
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
 			// Assigning Item replaces whatever the caller sent in that slot, so the request body
 			// sent back no longer holds the original choice of content. Nothing from the request
 			// is read before this point.
-			queryMeasurementLocations.Item = responseType;
+			queryMeasurementLocations.Item = ack;
 
 			return queryMeasurementLocations;
 		}//end QueryMeasurementLocations()
@@ -113,14 +113,14 @@ namespace Mimosa.TrendServices
 			// Each method uses the ack and status types from its own message namespace,
 			// TrendXML1002_02 here. Status types from different namespaces cannot be swapped, even
 			// where their fields match.
-			Mimosa.TrendXML1002_02.query_sg_event_ack responseType = new Mimosa.TrendXML1002_02.query_sg_event_ack();
-			responseType.status = new Mimosa.TrendXML1002_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1002_02.query_sg_event_ack ack = new Mimosa.TrendXML1002_02.query_sg_event_ack();
+			ack.status = new Mimosa.TrendXML1002_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			querySegmentEvents.Item = responseType;
+			querySegmentEvents.Item = ack;
 
 			return querySegmentEvents;
 		}//end QuerySegmentEvents()
@@ -132,14 +132,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1003_02.mim_1003 QueryAssetEvents(
 			Mimosa.TrendXML1003_02.mim_1003 queryAssetEvents)
 		{
-			Mimosa.TrendXML1003_02.query_as_event_ack responseType = new Mimosa.TrendXML1003_02.query_as_event_ack();
-			responseType.status = new Mimosa.TrendXML1003_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1003_02.query_as_event_ack ack = new Mimosa.TrendXML1003_02.query_as_event_ack();
+			ack.status = new Mimosa.TrendXML1003_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryAssetEvents.Item = responseType;
+			queryAssetEvents.Item = ack;
 
 			return queryAssetEvents;
 		}//end QueryAssetEvents()
@@ -151,15 +151,15 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1004_02.mim_1004 QuerySegmentEventsFromMeasurementEvent(
 			Mimosa.TrendXML1004_02.mim_1004 querySegmentEvents)
 		{
-			Mimosa.TrendXML1004_02.query_sg_event_related_to_meas_event_ack responseType = 
+			Mimosa.TrendXML1004_02.query_sg_event_related_to_meas_event_ack ack = 
 				new Mimosa.TrendXML1004_02.query_sg_event_related_to_meas_event_ack();
-			responseType.status = new Mimosa.TrendXML1004_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			ack.status = new Mimosa.TrendXML1004_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			querySegmentEvents.Item = responseType;
+			querySegmentEvents.Item = ack;
 
 			return querySegmentEvents;
 		}//end QuerySegmentEventsFromMeasurementEvent()
@@ -171,15 +171,15 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1005_02.mim_1005 QueryAssetEventsFromMeasurementEvent(
 			Mimosa.TrendXML1005_02.mim_1005 queryAssetEvents)
 		{
-			Mimosa.TrendXML1005_02.query_as_event_related_to_meas_event_ack responseType = 
+			Mimosa.TrendXML1005_02.query_as_event_related_to_meas_event_ack ack = 
 				new Mimosa.TrendXML1005_02.query_as_event_related_to_meas_event_ack();
-			responseType.status = new Mimosa.TrendXML1005_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			ack.status = new Mimosa.TrendXML1005_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryAssetEvents.Item = responseType;
+			queryAssetEvents.Item = ack;
 
 			return queryAssetEvents;
 		}//end QueryAssetEventsFromMeasurementEvent()
@@ -193,14 +193,14 @@ namespace Mimosa.TrendServices
 		{
 			// This operation and the two creates for events related to a measurement event use the
 			// _04 revision of their message namespace. Most others use _02 or _03.
-			Mimosa.TrendXML1006_04.query_mevent_ack responseType = new Mimosa.TrendXML1006_04.query_mevent_ack();
-			responseType.status = new Mimosa.TrendXML1006_04.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1006_04.query_mevent_ack ack = new Mimosa.TrendXML1006_04.query_mevent_ack();
+			ack.status = new Mimosa.TrendXML1006_04.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryMeasurementEvents.Item = responseType;
+			queryMeasurementEvents.Item = ack;
 
 			return queryMeasurementEvents;
 		}//end QueryMeasurementEvents()
@@ -211,14 +211,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1007_03.mim_1007 QueryScalarAndAlarmData(
 			Mimosa.TrendXML1007_03.mim_1007 queryScalarData)
 		{
-			Mimosa.TrendXML1007_03.query_scalar_data_and_alarms_ack responseType = new Mimosa.TrendXML1007_03.query_scalar_data_and_alarms_ack();
-			responseType.status = new Mimosa.TrendXML1007_03.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1007_03.query_scalar_data_and_alarms_ack ack = new Mimosa.TrendXML1007_03.query_scalar_data_and_alarms_ack();
+			ack.status = new Mimosa.TrendXML1007_03.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryScalarData.Item = responseType;
+			queryScalarData.Item = ack;
 
 			// The request object is returned as the response, so its root element type matches the
 			// declared return type mim_1007 exactly as the SOAP contract requires.
@@ -238,14 +238,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1008_03.mim_1008 CreateScalarDataAndAlarms(
 			Mimosa.TrendXML1008_03.mim_1008 createMeasurementData)
 		{
-			Mimosa.TrendXML1008_03.create_scalar_data_and_alarms_ack responseType = new Mimosa.TrendXML1008_03.create_scalar_data_and_alarms_ack();
-			responseType.status = new Mimosa.TrendXML1008_03.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1008_03.create_scalar_data_and_alarms_ack ack = new Mimosa.TrendXML1008_03.create_scalar_data_and_alarms_ack();
+			ack.status = new Mimosa.TrendXML1008_03.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createMeasurementData.Item = responseType;
+			createMeasurementData.Item = ack;
 
 			return createMeasurementData;
 		}//end CreateScalarDataAndAlarms()
@@ -257,14 +257,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1009_02.mim_1009 CreateSegmentEvent(
 			Mimosa.TrendXML1009_02.mim_1009 createEvent)
 		{
-			Mimosa.TrendXML1009_02.create_sg_event_ack responseType = new Mimosa.TrendXML1009_02.create_sg_event_ack();
-			responseType.status = new Mimosa.TrendXML1009_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1009_02.create_sg_event_ack ack = new Mimosa.TrendXML1009_02.create_sg_event_ack();
+			ack.status = new Mimosa.TrendXML1009_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createEvent.Item = responseType;
+			createEvent.Item = ack;
 
 			return createEvent;
 		}//end CreateSegmentEvent()
@@ -276,14 +276,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1010_03.mim_1010 CreateAssetEvent(
 			Mimosa.TrendXML1010_03.mim_1010 createEvent)
 		{
-			Mimosa.TrendXML1010_03.create_as_event_ack responseType = new Mimosa.TrendXML1010_03.create_as_event_ack();
-			responseType.status = new Mimosa.TrendXML1010_03.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1010_03.create_as_event_ack ack = new Mimosa.TrendXML1010_03.create_as_event_ack();
+			ack.status = new Mimosa.TrendXML1010_03.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createEvent.Item = responseType;
+			createEvent.Item = ack;
 
 			return createEvent;
 		}//end CreateAssetEvent()
@@ -295,14 +295,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1011_04.mim_1011 CreateSegmentEventRelatedToMeasurementEvent(
 			Mimosa.TrendXML1011_04.mim_1011 createEvent)
 		{
-			Mimosa.TrendXML1011_04.create_sg_event_related_to_meas_event_ack responseType = new Mimosa.TrendXML1011_04.create_sg_event_related_to_meas_event_ack();
-			responseType.status = new Mimosa.TrendXML1011_04.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1011_04.create_sg_event_related_to_meas_event_ack ack = new Mimosa.TrendXML1011_04.create_sg_event_related_to_meas_event_ack();
+			ack.status = new Mimosa.TrendXML1011_04.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createEvent.Item = responseType;
+			createEvent.Item = ack;
 
 			return createEvent;
 		}//end CreateSegmentEventRelatedToMeasurementEvent()
@@ -314,14 +314,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1012_04.mim_1012 CreateAssetEventRelatedToMeasurementEvent(
 			Mimosa.TrendXML1012_04.mim_1012 createEvent)
 		{
-			Mimosa.TrendXML1012_04.create_as_event_related_to_meas_event_ack responseType = new Mimosa.TrendXML1012_04.create_as_event_related_to_meas_event_ack();
-			responseType.status = new Mimosa.TrendXML1012_04.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1012_04.create_as_event_related_to_meas_event_ack ack = new Mimosa.TrendXML1012_04.create_as_event_related_to_meas_event_ack();
+			ack.status = new Mimosa.TrendXML1012_04.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createEvent.Item = responseType;
+			createEvent.Item = ack;
 
 			return createEvent;
 		}//end CreateAssetEventRelatedToMeasurementEvent()
@@ -335,14 +335,14 @@ namespace Mimosa.TrendServices
 		{
 			// Recommendation queries sit in the write region but only build a failure ack like the
 			// rest. The region split does not change their behaviour.
-			Mimosa.TrendXML1013_01.query_sg_ev_rec_ack responseType = new Mimosa.TrendXML1013_01.query_sg_ev_rec_ack();
-			responseType.status = new Mimosa.TrendXML1013_01.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1013_01.query_sg_ev_rec_ack ack = new Mimosa.TrendXML1013_01.query_sg_ev_rec_ack();
+			ack.status = new Mimosa.TrendXML1013_01.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryRecommendations.Item = responseType;
+			queryRecommendations.Item = ack;
 
 			return queryRecommendations;
 		}//end QuerySegmentEventRecommendations()
@@ -354,14 +354,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1014_02.mim_1014 QueryAssetEventRecommendations(
 			Mimosa.TrendXML1014_02.mim_1014 queryRecommendations)
 		{
-			Mimosa.TrendXML1014_02.query_as_ev_rec_ack responseType = new Mimosa.TrendXML1014_02.query_as_ev_rec_ack();
-			responseType.status = new Mimosa.TrendXML1014_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1014_02.query_as_ev_rec_ack ack = new Mimosa.TrendXML1014_02.query_as_ev_rec_ack();
+			ack.status = new Mimosa.TrendXML1014_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryRecommendations.Item = responseType;
+			queryRecommendations.Item = ack;
 
 			return queryRecommendations;
 		}//end QueryAssetEventRecommendations()
@@ -373,14 +373,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1015_02.mim_1015 CreateSegmentEventRecommendation(
 			Mimosa.TrendXML1015_02.mim_1015 createRecommendation)
 		{
-			Mimosa.TrendXML1015_02.create_sg_ev_rec_ack responseType = new Mimosa.TrendXML1015_02.create_sg_ev_rec_ack();
-			responseType.status = new Mimosa.TrendXML1015_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1015_02.create_sg_ev_rec_ack ack = new Mimosa.TrendXML1015_02.create_sg_ev_rec_ack();
+			ack.status = new Mimosa.TrendXML1015_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createRecommendation.Item = responseType;
+			createRecommendation.Item = ack;
 
 			return createRecommendation;
 		}//end CreateSegmentEventRecommendation()
@@ -392,14 +392,14 @@ namespace Mimosa.TrendServices
 		public Mimosa.TrendXML1016_02.mim_1016 CreateAssetEventRecommendation(
 			Mimosa.TrendXML1016_02.mim_1016 createRecommendation)
 		{
-			Mimosa.TrendXML1016_02.create_as_ev_rec_ack responseType = new Mimosa.TrendXML1016_02.create_as_ev_rec_ack();
-			responseType.status = new Mimosa.TrendXML1016_02.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1016_02.create_as_ev_rec_ack ack = new Mimosa.TrendXML1016_02.create_as_ev_rec_ack();
+			ack.status = new Mimosa.TrendXML1016_02.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			createRecommendation.Item = responseType;
+			createRecommendation.Item = ack;
 
 			return createRecommendation;
 		}//end CreateAssetEventRecommendation()
@@ -413,14 +413,14 @@ namespace Mimosa.TrendServices
 			// Like every other operation, this one answers with success set to false whatever the
 			// request holds, so clients must check status.success rather than assume the call
 			// worked because the SOAP response came back without a fault.
-			Mimosa.TrendXML1017_01.query_ol_scalar_data_and_alarms_ack responseType = new Mimosa.TrendXML1017_01.query_ol_scalar_data_and_alarms_ack();
-			responseType.status = new Mimosa.TrendXML1017_01.status();
-			responseType.status.success = false;
-			responseType.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
+			Mimosa.TrendXML1017_01.query_ol_scalar_data_and_alarms_ack ack = new Mimosa.TrendXML1017_01.query_ol_scalar_data_and_alarms_ack();
+			ack.status = new Mimosa.TrendXML1017_01.status();
+			ack.status.success = false;
+			ack.status.message_code = Utility.BuildMessageCode(Utility.defaultDatabaseSite, 
 				Utility.ErrorCodes.FunctionNotImplemented);
-			responseType.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
+			ack.status.message_text = Utility.ErrorStrings[(int) Utility.ErrorCodes.FunctionNotImplemented];
 
-			queryScalarData.Item = responseType;
+			queryScalarData.Item = ack;
 
 			return queryScalarData;
 		}//end QueryOrdredListScalarDataAndAlarms()
