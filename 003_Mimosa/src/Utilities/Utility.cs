@@ -195,9 +195,7 @@ namespace Mimosa.Utilities
         /// </summary>
         private static byte[] SwapBytes(byte[] bytes)
         {
-            byte b = 0;
-
-            b = bytes[0];
+            byte b = bytes[0];
             bytes[0] = bytes[3];
             bytes[3] = b;
 
