@@ -10,7 +10,7 @@ using System.Xml;
 namespace TechXML_GeneralWSApp {
     public class TechXMLForm : System.Windows.Forms.Form {
         private System.Windows.Forms.OpenFileDialog openXmlFileDialog;
-        private System.Windows.Forms.TabPage saveChangesButton;
+        private System.Windows.Forms.TabPage dataViewerTab;
 
         private System.ComponentModel.Container components = null;
 
@@ -91,7 +91,7 @@ namespace TechXML_GeneralWSApp {
         {
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TechXMLForm));
 			this.openXmlFileDialog = new System.Windows.Forms.OpenFileDialog();
-			this.saveChangesButton = new System.Windows.Forms.TabPage();
+			this.dataViewerTab = new System.Windows.Forms.TabPage();
 			this.callJavaWSBtn = new System.Windows.Forms.Button();
 			this.javaComboBox = new System.Windows.Forms.ComboBox();
 			this.label3 = new System.Windows.Forms.Label();
@@ -106,33 +106,33 @@ namespace TechXML_GeneralWSApp {
 			this.requestGenTab = new System.Windows.Forms.TabControl();
 			this.netXmlDocBtn = new System.Windows.Forms.Button();
 			this.wsNETXmlDocComboBox = new System.Windows.Forms.ComboBox();
-			this.saveChangesButton.SuspendLayout();
+			this.dataViewerTab.SuspendLayout();
 			this.tabControl1.SuspendLayout();
 			this.viewXmlTab.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.xmlWebBrowser)).BeginInit();
 			this.requestGenTab.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// saveChangesButton
+			// dataViewerTab
 			// 
-			this.saveChangesButton.BackColor = System.Drawing.SystemColors.Control;
-			this.saveChangesButton.Controls.Add(this.wsNETXmlDocComboBox);
-			this.saveChangesButton.Controls.Add(this.netXmlDocBtn);
-			this.saveChangesButton.Controls.Add(this.callJavaWSBtn);
-			this.saveChangesButton.Controls.Add(this.javaComboBox);
-			this.saveChangesButton.Controls.Add(this.label3);
-			this.saveChangesButton.Controls.Add(this.label1);
-			this.saveChangesButton.Controls.Add(this.callWSButton);
-			this.saveChangesButton.Controls.Add(this.tabControl1);
-			this.saveChangesButton.Controls.Add(this.webServiceListComboBox);
-			this.saveChangesButton.Controls.Add(this.requestViewRichTextBox);
-			this.saveChangesButton.Controls.Add(this.requestListBox);
-			this.saveChangesButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.saveChangesButton.Location = new System.Drawing.Point(4, 22);
-			this.saveChangesButton.Name = "saveChangesButton";
-			this.saveChangesButton.Size = new System.Drawing.Size(824, 534);
-			this.saveChangesButton.TabIndex = 1;
-			this.saveChangesButton.Text = "Data Viewer";
+			this.dataViewerTab.BackColor = System.Drawing.SystemColors.Control;
+			this.dataViewerTab.Controls.Add(this.wsNETXmlDocComboBox);
+			this.dataViewerTab.Controls.Add(this.netXmlDocBtn);
+			this.dataViewerTab.Controls.Add(this.callJavaWSBtn);
+			this.dataViewerTab.Controls.Add(this.javaComboBox);
+			this.dataViewerTab.Controls.Add(this.label3);
+			this.dataViewerTab.Controls.Add(this.label1);
+			this.dataViewerTab.Controls.Add(this.callWSButton);
+			this.dataViewerTab.Controls.Add(this.tabControl1);
+			this.dataViewerTab.Controls.Add(this.webServiceListComboBox);
+			this.dataViewerTab.Controls.Add(this.requestViewRichTextBox);
+			this.dataViewerTab.Controls.Add(this.requestListBox);
+			this.dataViewerTab.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dataViewerTab.Location = new System.Drawing.Point(4, 22);
+			this.dataViewerTab.Name = "dataViewerTab";
+			this.dataViewerTab.Size = new System.Drawing.Size(824, 534);
+			this.dataViewerTab.TabIndex = 1;
+			this.dataViewerTab.Text = "Data Viewer";
 			// 
 			// callJavaWSBtn
 			// 
@@ -241,7 +241,7 @@ namespace TechXML_GeneralWSApp {
 			// requestGenTab
 			// 
 			this.requestGenTab.AccessibleName = "";
-			this.requestGenTab.Controls.Add(this.saveChangesButton);
+			this.requestGenTab.Controls.Add(this.dataViewerTab);
 			this.requestGenTab.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.requestGenTab.ItemSize = new System.Drawing.Size(58, 18);
 			this.requestGenTab.Location = new System.Drawing.Point(8, 8);
@@ -275,7 +275,7 @@ namespace TechXML_GeneralWSApp {
 			this.Controls.Add(this.requestGenTab);
 			this.Name = "TechXMLForm";
 			this.Text = "LDMS Data Viewer";
-			this.saveChangesButton.ResumeLayout(false);
+			this.dataViewerTab.ResumeLayout(false);
 			this.tabControl1.ResumeLayout(false);
 			this.viewXmlTab.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.xmlWebBrowser)).EndInit();
@@ -307,34 +307,30 @@ namespace TechXML_GeneralWSApp {
         
         private void callWSButton_Click(object sender, System.EventArgs e) {
             //This code is for when we make a .NET WS call.
-            String wsFileName = null;
             int wsCBoxInd = this.webServiceListComboBox.SelectedIndex;
             // SelectedIndex is -1 when no entry has been chosen, and indexing with it throws here,
             // outside the try block.
-            wsFileName=  wsArrayList[wsCBoxInd].ToString();
+            String wsUrl = wsArrayList[wsCBoxInd].ToString();
 
             WindowsApplication2.Net_CDELite.TechCDELite ws = new WindowsApplication2.Net_CDELite.TechCDELite();
-            ws.Url = wsFileName;
+            ws.Url = wsUrl;
             XmlDocument returnDoc = new XmlDocument();
             
             returnDoc.CreateXmlDeclaration("1.0", "UTF-8",null);
             
-            XmlNode returnNode = null;
             XmlDocument requestDoc = new XmlDocument();
             requestDoc.LoadXml(this.requestViewRichTextBox.Text);
             
            
             //Call the proper WS service method based on the root element of the request XML.
             String rootElementName = requestDoc.FirstChild.NextSibling.Name;
-            WindowsApplication2.Net_CDELite.queryCDEMim_query query = new WindowsApplication2.Net_CDELite.queryCDEMim_query();
+            WindowsApplication2.Net_CDELite.queryCDEMim_query query;
             WindowsApplication2.Net_CDELite.writeCDEMim_write write;
-            WindowsApplication2.Net_CDELite.queryCDEMim_queryMim_query_req query_req= new WindowsApplication2.Net_CDELite.queryCDEMim_queryMim_query_req();
             
              try {
                  //starts a query
                  if (rootElementName.Equals("mim_query") ||
                      rootElementName.Equals("queryCDE") || rootElementName.Equals("mim_query_req")) {
-                     query = new WindowsApplication2.Net_CDELite.queryCDEMim_query();
                      System.Xml.Serialization.XmlSerializer s =
                      new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.queryCDEMim_query));
                      System.Xml.XmlReader xmlReader = new XmlNodeReader(requestDoc);
@@ -342,23 +338,20 @@ namespace TechXML_GeneralWSApp {
                      s.Deserialize(xmlReader);
 
                      //Call the WS, serialize it into an XML doc, then load into returnDoc
-                     WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult queryResult = new WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult();
-
                      // The query is deserialized with the queryCDEMim_query serializer; the result
                      // is written with the serializer of its own type.
-                     queryResult = ws.queryCDE(query);
+                     WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult queryResult = ws.queryCDE(query);
 
-                     System.Xml.XmlWriter writerer =
+                     System.Xml.XmlWriter writer =
                      new System.Xml.XmlTextWriter(Application.StartupPath+"\\reqDoc.xml", 
                      System.Text.Encoding.UTF8);
-                     new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult)).Serialize(writerer, queryResult);
-                     writerer.Close();
+                     new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.queryCDEResponseQueryCDEResult)).Serialize(writer, queryResult);
+                     writer.Close();
                      // The reply goes through a temporary file instead of staying in memory, so
                      // the file is overwritten on every call.
                      returnDoc.Load(Application.StartupPath+"\\reqDoc.xml");
                  }
                  else if (rootElementName.Equals("mim_write")) {
-                     write = new WindowsApplication2.Net_CDELite.writeCDEMim_write();
                     System.Xml.Serialization.XmlSerializer s2 =
                     new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.writeCDEMim_write));
                     System.Xml.XmlReader xmlReader2 = new XmlNodeReader(requestDoc);
@@ -371,11 +364,11 @@ namespace TechXML_GeneralWSApp {
                     WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult writeResult=
                          ws.writeCDE(write);
 
-                    System.Xml.XmlWriter writerer2 =
+                    System.Xml.XmlWriter writer2 =
                       new System.Xml.XmlTextWriter(Application.StartupPath+"\\reqDoc.xml", 
                       System.Text.Encoding.UTF8);
-                    new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult)).Serialize(writerer2, writeResult);
-                    writerer2.Close();
+                    new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.Net_CDELite.writeCDEResponseWriteCDEResult)).Serialize(writer2, writeResult);
+                    writer2.Close();
 
                     returnDoc.Load(Application.StartupPath+"\\reqDoc.xml");
                 }
@@ -398,12 +391,11 @@ namespace TechXML_GeneralWSApp {
 
         private void callJavaWSBtn_Click(object sender, System.EventArgs e) {
             //This code is for when we make a JAVA WS call.
-            String wsFileName = null;
             int wsCBoxInd = this.javaComboBox.SelectedIndex;
-            wsFileName=  wsJavaArrayList[wsCBoxInd].ToString();
+            String wsUrl = wsJavaArrayList[wsCBoxInd].ToString();
 
             WindowsApplication2.localhost_java.DiagManagementServices javaWS = new WindowsApplication2.localhost_java.DiagManagementServices();
-            javaWS.Url = wsFileName;
+            javaWS.Url = wsUrl;
             XmlDocument returnDoc = new XmlDocument();
             XmlDocument requestDoc = new XmlDocument();
             requestDoc.LoadXml(this.requestViewRichTextBox.Text);
@@ -427,11 +419,11 @@ namespace TechXML_GeneralWSApp {
                  //Serialize the reply into an XML doc, then load into returnDoc. With any other root
                  // name returnDoc stays empty, and saving it throws into the message box.
                  if (s != null) {
-                     System.Xml.XmlWriter writerer =
+                     System.Xml.XmlWriter writer =
                      new System.Xml.XmlTextWriter(Application.StartupPath+"\\reqDoc.xml", 
                      System.Text.Encoding.UTF8);
-                     s.Serialize(writerer, result);
-                     writerer.Close();
+                     s.Serialize(writer, result);
+                     writer.Close();
                      returnDoc.Load(Application.StartupPath+"\\reqDoc.xml");
                  }
                  returnDoc.Save(Application.StartupPath+"\\returnDoc.xml");
@@ -445,12 +437,11 @@ namespace TechXML_GeneralWSApp {
 
         private void netXmlDocBtn_Click(object sender, System.EventArgs e) {
             //This code is for when we make a .NET WS call.
-            String wsFileName = null;
             int wsCBoxInd = this.wsNETXmlDocComboBox.SelectedIndex;
-            wsFileName=  wsNetXmlDocArrayList[wsCBoxInd].ToString();
+            String wsUrl = wsNetXmlDocArrayList[wsCBoxInd].ToString();
 
             WindowsApplication2.CDE2005XMLDoc.TechCDEDocument xmlDocWS = new WindowsApplication2.CDE2005XMLDoc.TechCDEDocument();
-            xmlDocWS.Url = wsFileName;
+            xmlDocWS.Url = wsUrl;
             XmlDocument returnDoc = new XmlDocument();
             // With no resolver, external DTDs and entities in the reply are not fetched when it is
             // loaded.
