@@ -431,7 +431,7 @@ namespace WindowsApplication2.CDE2005Object {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class as_health_as_eventQUERYTYPEFilterTYPE {
         
-        private string columnNameField;
+        private string column_nameField;
         
         private string equal_valueField;
         
@@ -445,10 +445,10 @@ namespace WindowsApplication2.CDE2005Object {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string column_name {
             get {
-                return this.columnNameField;
+                return this.column_nameField;
             }
             set {
-                this.columnNameField = value;
+                this.column_nameField = value;
             }
         }
         
@@ -929,7 +929,7 @@ namespace WindowsApplication2.CDE2005Object {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class sg_health_sg_eventQUERYTYPEFilterTYPE {
         
-        private string columnNameField;
+        private string column_nameField;
         
         private string equal_valueField;
         
@@ -943,10 +943,10 @@ namespace WindowsApplication2.CDE2005Object {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string column_name {
             get {
-                return this.columnNameField;
+                return this.column_nameField;
             }
             set {
-                this.columnNameField = value;
+                this.column_nameField = value;
             }
         }
         

@@ -1580,16 +1580,16 @@ namespace WindowsApplication2.Net_CDELite {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class writeCDEMim_writeMim_write_reqMimosa_rows {
         
-        private System.Xml.XmlElement[] AnyField;
+        private System.Xml.XmlElement[] anyField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute()]
         public System.Xml.XmlElement[] Any {
             get {
-                return this.AnyField;
+                return this.anyField;
             }
             set {
-                this.AnyField = value;
+                this.anyField = value;
             }
         }
     }
