@@ -3,8 +3,8 @@ namespace WindowsApplication2.localhost {
     using System;
 
     /// <summary>
-    /// XML names come from the attributes, not the field names, so the fields can be renamed
-    /// without changing the wire format.
+    /// The attributes fix the XML names of the attribute fields; lcinfo and the ...Specified flags
+    /// take theirs from the field names.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
     public class solution_pack_typeTYPE {

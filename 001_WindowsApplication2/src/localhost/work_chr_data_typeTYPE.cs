@@ -3,7 +3,8 @@ namespace WindowsApplication2.localhost {
     using System;
 
     /// <summary>
-    /// Names come from the attributes, not the fields, so fields can be renamed freely.
+    /// The attributes fix the XML names of the attribute fields; lcinfo and the ...Specified flags
+    /// take theirs from the field names.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
     public class work_chr_data_typeTYPE {

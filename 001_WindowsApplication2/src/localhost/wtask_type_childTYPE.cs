@@ -3,7 +3,8 @@ namespace WindowsApplication2.localhost {
     using System;
 
     /// <summary>
-    /// Attribute names are fixed in the attributes, so renaming a field does not change the XML.
+    /// The attributes fix the XML names of the attribute fields; lcinfo and the ...Specified flags
+    /// take theirs from the field names.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechCDEV3-1/query")]
     public class wtask_type_childTYPE {
