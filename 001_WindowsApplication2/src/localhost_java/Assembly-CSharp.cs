@@ -671,6 +671,9 @@ namespace WindowsApplication2.localhost_java
 		{
 		}
 	}
+	/// <summary>
+	/// Also used by recursive_base_rows for its segment member.
+	/// </summary>
 	[XmlType(Namespace = "http://www.mimosa.org/TechCDEV3-1/query")]
 	public class segmentQUERYTYPE
 	{
