@@ -38,6 +38,24 @@ namespace Tests
             AssertStatus(s.success, s.message_code, s.message_text, NotImplemented, NotImplementedText);
         }
 
+        // The host reads and writes a create request with the message's serializer: its mevent_blob_type
+        // keeps the blob type's attributes, and gains none of the blob data's.
+        [Fact]
+        public void BlobCreateRequestKeepsTheBlobTypesAttributes()
+        {
+            const string ns = "http://www.mimosa.org/TechXMLV3-1/mim_4008_02";
+            var s = new System.Xml.Serialization.XmlSerializer(typeof(Mimosa.BlobXML4008_02.mim_4008));
+            object request = s.Deserialize(new StringReader("<mim_4008 xmlns='" + ns + "'><create_mevent_blob_data_and_alarms_req>"
+                + "<mevent_blob_type mebt_db_site='0A' mebt_db_id='1' meb_type_code='2' name='spectrum' /></create_mevent_blob_data_and_alarms_req></mim_4008>"));
+            StringWriter written = new StringWriter();
+            s.Serialize(written, request);
+            XmlDocument back = new XmlDocument();
+            back.LoadXml(written.ToString());
+            XmlAttributeCollection type = back.GetElementsByTagName("mevent_blob_type", ns)[0].Attributes;
+            Assert.Equal(new[] { "mebt_db_site=0A", "mebt_db_id=1", "meb_type_code=2", "name=spectrum" },
+                         System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<XmlAttribute>(type), a => a.Name + "=" + a.Value));
+        }
+
         [Fact]
         public void DiagAnswersNotImplemented()
         {

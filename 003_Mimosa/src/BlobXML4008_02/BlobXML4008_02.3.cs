@@ -46,7 +46,7 @@ namespace Mimosa.BlobXML4008_02 {
         public mevent_blob_dataTYPE mevent_blob_data;
 
         /// <remarks/>
-        public mevent_blob_dataTYPE mevent_blob_type;
+        public mevent_blob_typeTYPE mevent_blob_type;
 
         /// <remarks/>
         public blob_data_typeTYPE blob_data_type;

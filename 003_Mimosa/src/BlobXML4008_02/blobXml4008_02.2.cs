@@ -680,6 +680,50 @@ namespace Mimosa.BlobXML4008_02 {
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_4008_02")]
+    public partial class mevent_blob_typeTYPE {
+        public Mimosa.BlobXML4008_02.lcinfo lcinfo;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] mebt_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint mebt_db_id;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint meb_type_code;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string user_tag_ident;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime gmt_last_updated;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gmt_last_updatedSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] last_upd_db_site;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public uint last_upd_db_id;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool last_upd_db_idSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public ushort rstat_type_code;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool rstat_type_codeSpecified;
+        
+        public mevent_blob_typeTYPE() {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mimosa.org/TechXMLV3-1/mim_4008_02")]
     public partial class mevent_blob_dataTYPE {
         /// <summary>
         /// Same name mapping. The whole image goes in the single image_data attribute, not in a
