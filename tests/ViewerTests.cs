@@ -140,13 +140,15 @@ namespace Tests
         [InlineData("webServiceListComboBox", "wsArrayList", "callWSButton_Click")]
         [InlineData("wsNETXmlDocComboBox", "wsNetXmlDocArrayList", "netXmlDocBtn_Click")]
         [InlineData("javaComboBox", "wsJavaArrayList", "callJavaWSBtn_Click")]
-        public void ARequestNoCallKnowsShowsTheFormsMessageBox(string combo, string urls, string handler)
+        public void ARequestNoCallKnowsOrMalformedXmlShowsTheFormsMessageBox(string combo, string urls, string handler)
         {
-            using (TechXMLForm form = new TechXMLForm())
-            {
-                ((RichTextBox)Field(form, "requestViewRichTextBox")).Text = "<?xml version=\"1.0\"?>\n<mim_read><header session_id=\"x\" /></mim_read>";
-                Assert.NotNull(Call(form, null, combo, urls, handler));
-            }
+            foreach (string text in new[] { "<?xml version=\"1.0\"?>\n<mim_read><header session_id=\"x\" /></mim_read>",
+                                            "<?xml version=\"1.0\"?>\n<mim_query><header session_id=\"x\">" })
+                using (TechXMLForm form = new TechXMLForm())
+                {
+                    ((RichTextBox)Field(form, "requestViewRichTextBox")).Text = text;
+                    Assert.NotNull(Call(form, null, combo, urls, handler));
+                }
         }
     }
 }

@@ -319,6 +319,7 @@ namespace TechXML_GeneralWSApp {
             returnDoc.CreateXmlDeclaration("1.0", "UTF-8",null);
             
             XmlDocument requestDoc = new XmlDocument();
+             try {
             requestDoc.LoadXml(this.requestViewRichTextBox.Text);
             
            
@@ -327,7 +328,6 @@ namespace TechXML_GeneralWSApp {
             WindowsApplication2.Net_CDELite.queryCDEMim_query query;
             WindowsApplication2.Net_CDELite.writeCDEMim_write write;
             
-             try {
                  //starts a query
                  if (rootElementName.Equals("mim_query") ||
                      rootElementName.Equals("queryCDE") || rootElementName.Equals("mim_query_req")) {
@@ -398,6 +398,7 @@ namespace TechXML_GeneralWSApp {
             javaWS.Url = wsUrl;
             XmlDocument returnDoc = new XmlDocument();
             XmlDocument requestDoc = new XmlDocument();
+             try {
             requestDoc.LoadXml(this.requestViewRichTextBox.Text);
 
             //Call the proper WS service method based on the root element of the request XML.
@@ -405,7 +406,6 @@ namespace TechXML_GeneralWSApp {
             System.Xml.Serialization.XmlSerializer s = null;
             object result = null;
 
-             try {
                  if (rootElementName.Equals("mim_query")) {
                      s = new System.Xml.Serialization.XmlSerializer(typeof(WindowsApplication2.localhost_java.mim_query));
                      result = javaWS.QueryCDE((WindowsApplication2.localhost_java.mim_query)
@@ -451,6 +451,7 @@ namespace TechXML_GeneralWSApp {
             
             XmlNode returnNode = null;
             XmlDocument requestDoc = new XmlDocument();
+             try {
             requestDoc.LoadXml(this.requestViewRichTextBox.Text);
             // This default is replaced in both branches. If neither branch matches, the
             // declaration node's OuterXml is passed to LoadXml below.
@@ -460,7 +461,6 @@ namespace TechXML_GeneralWSApp {
             String rootElementName = requestDoc.FirstChild.NextSibling.Name;
             
             
-             try {
                  //starts a query
                  if (rootElementName.Equals("mim_query")) {
                      // Sends the whole request document as is. The service chooses the operation
