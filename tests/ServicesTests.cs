@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Xml;
+using System.Xml.Serialization;
 using Mimosa.BlobServices;
 using Mimosa.DiagServices;
 using Mimosa.DynServices;
@@ -44,7 +46,7 @@ namespace Tests
         public void BlobCreateRequestKeepsTheBlobTypesAttributes()
         {
             const string ns = "http://www.mimosa.org/TechXMLV3-1/mim_4008_02";
-            var s = new System.Xml.Serialization.XmlSerializer(typeof(Mimosa.BlobXML4008_02.mim_4008));
+            var s = new XmlSerializer(typeof(Mimosa.BlobXML4008_02.mim_4008));
             object request = s.Deserialize(new StringReader("<mim_4008 xmlns='" + ns + "'><create_mevent_blob_data_and_alarms_req>"
                 + "<mevent_blob_type mebt_db_site='0A' mebt_db_id='1' meb_type_code='2' name='spectrum' /></create_mevent_blob_data_and_alarms_req></mim_4008>"));
             StringWriter written = new StringWriter();
@@ -53,7 +55,7 @@ namespace Tests
             back.LoadXml(written.ToString());
             XmlAttributeCollection type = back.GetElementsByTagName("mevent_blob_type", ns)[0].Attributes;
             Assert.Equal(new[] { "mebt_db_site=0A", "mebt_db_id=1", "meb_type_code=2", "name=spectrum" },
-                         System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<XmlAttribute>(type), a => a.Name + "=" + a.Value));
+                         type.Cast<XmlAttribute>().Select(a => a.Name + "=" + a.Value));
         }
 
         [Fact]
